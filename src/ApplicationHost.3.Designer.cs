@@ -1,0 +1,265 @@
+namespace App.Holders {
+    public sealed partial class ApplicationHost : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, System.IDisposable {
+        private sealed class TabState {
+            public DevExpress.XtraBars.Ribbon.BackstageViewTabItem ExitTab;
+            public MainDocument Document;
+            public ApplicationHost.BackstageState Context;
+            internal void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+                System.Windows.Forms.DialogResult result = default;
+                try {
+                    if (SentinelWicket.Invoke(e)) {
+                        return;
+                    }
+                    if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab) {
+                        if (Document.IsModified) {
+                            System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
+                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string text = string.Empty;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7384));
+                            commands[MessageIds.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[MessageIds.Get(7392)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[MessageIds.Get(7396)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            if ((int)result != MessageIds.Get(7400)) {
+                                if ((int)result == MessageIds.Get(7404)) {
+                                    Document.Save();
+                                    return;
+                                }
+                            }
+                            else {
+                                SharedHolder109.Invoke(e, MessageIds.Get(7408) != 0);
+                            }
+                        }
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+throw;}
+            }
+            internal void OnBackstageItemSelected(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e) {
+                try {
+                    SentinelBasil.Invoke(Context.BackstageView);
+                    try {
+                        VisibilityHolder.Invoke(Context.PrimaryItem, ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab ? 1 : 0) == MessageIds.Get(7412));
+                        VisibilityHolder.Invoke(Context.SecondaryItem, ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab ? 1 : 0) == MessageIds.Get(7416));
+                    }
+                    finally {
+                        BufferHolder.Invoke(Context.BackstageView);
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+            internal void OnBackstageMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
+                DevExpress.XtraBars.Ribbon.ViewInfo.BackstageViewItemViewInfo itemInfo = default;
+                System.Windows.Forms.DialogResult result = default;
+                try {
+                    itemInfo = VortexHolder.Invoke(CedarHolder.Invoke(Context.BackstageView), LocationHolder.Invoke(e));
+                    if ((object)itemInfo == null) {
+                        return;
+                    }
+                    if ((object)ItemHolder.Invoke(itemInfo) == (object)ExitTab) {
+                        if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) != (object)ExitTab) {
+                            Document.UpdateContent();
+                        }
+                    }
+                    if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab) {
+                        if ((object)BackstageViewTabItemCast.AsBackstageViewTabItem(ItemHolder.Invoke(itemInfo)) != null) {
+                            if ((object)ItemHolder.Invoke(itemInfo) != (object)ResultInstanceHolder.Invoke(Context.BackstageView)) {
+                                if (Document.IsModified) {
+                                    System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
+                                    string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                                    string text = string.Empty;
+                                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7420));
+                                    commands[MessageIds.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                                    commands[MessageIds.Get(7428)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                                    commands[MessageIds.Get(7432)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                                    result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                                    if ((int)result != MessageIds.Get(7436)) {
+                                        if ((int)result == MessageIds.Get(7440)) {
+                                            Document.Save();
+                                            return;
+                                        }
+                                    }
+                                    else {
+                                        InstanceCache.Invoke(MouseArgsConverter.Resolve(e), MessageIds.Get(7444) != 0);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportAccessFault(ex, this, sender, e, itemInfo, (object)result);
+throw;}
+            }
+        }
+        private sealed class StartScreenState {
+            public ApplicationCoordinator Session;
+            public ContentDocument Document;
+            public ApplicationHost Owner;
+            internal void ApplyDocumentState() {
+                try {
+                    bool activated = InstanceHolder105.Invoke(InstanceHolder060.Invoke(WindowsUIViewCast.AsWindowsUIView(SlateHolder.Invoke(Session))), Document);
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+throw;}
+            }
+            internal void OnContentActivated(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventArgs e) {
+                try {
+                    if ((object)PluginInstanceHolder.Invoke(e) == (object)Document) {
+                        Document.UpdateContent();
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+        }
+        private sealed class TileState {
+            public DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile Tile;
+            public ApplicationHost.StartScreenState Presenter;
+            internal void SyncTileChecked(object sender, System.EventArgs e) {
+                try {
+                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile tile = Tile;
+                    bool isChecked;
+                    if (!Presenter.Owner.IsAlwaysChecked) {
+                        isChecked = (int)Presenter.Owner.CurrentMode == MessageIds.Get(7448);
+                    }
+                    else {
+                        isChecked = MessageIds.Get(7452) != 0;
+                    }
+                    LimestoneHolder.Invoke(tile, new System.Nullable<bool>(isChecked));
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+        }
+        private sealed class ContainerState {
+            public DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView View;
+            public ApplicationHost.StartScreenState Presenter;
+            internal void OnViewFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+                System.Windows.Forms.DialogResult result = default;
+                try {
+                    if (!SentinelWicket.Invoke(e)) {
+                        if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document && Presenter.Document.IsModified) {
+                            System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
+                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string text = string.Empty;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7456));
+                            commands[MessageIds.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[MessageIds.Get(7464)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[MessageIds.Get(7468)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            if ((int)result != MessageIds.Get(7472)) {
+                                if ((int)result == MessageIds.Get(7476)) {
+                                    Presenter.Document.Save();
+                                    return;
+                                }
+                            }
+                            else {
+                                SharedHolder109.Invoke(e, MessageIds.Get(7480) != 0);
+                            }
+                        }
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+throw;}
+            }
+            /// <summary>Back button click handling.</summary>
+            internal void OnBackButtonClick(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventArgs e) {
+                System.Windows.Forms.DialogResult result = default;
+                try {
+                    if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document) {
+                        if (Presenter.Document.IsModified) {
+                            System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
+                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string text = string.Empty;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7484));
+                            commands[MessageIds.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[MessageIds.Get(7492)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[MessageIds.Get(7496)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            if ((int)result != MessageIds.Get(7500)) {
+                                if ((int)result == MessageIds.Get(7504)) {
+                                    Presenter.Document.Save();
+                                    return;
+                                }
+                            }
+                            else {
+                                SharedStateHolder087.Invoke(e, MessageIds.Get(7508) != 0);
+                            }
+                        }
+                    }
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+throw;}
+            }
+        }
+        [System.Serializable]
+        internal sealed class DelegateCache {
+            public static System.Func<bool> FirstPredicate;
+            public static System.Func<bool> SecondPredicate;
+            public static System.Func<bool> ThirdPredicate;
+            public static System.Func<DevExpress.XtraBars.Docking2010.Views.BaseDocument, bool> DocumentPredicate;
+            public static readonly ApplicationHost.DelegateCache Instance = ParserCatalog.Resolve();
+            internal bool GetFlagOne() {
+                try {
+                    return MessageIds.Get(7512) != 0;
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+throw;}
+            }
+            internal bool GetFlagTwo() {
+                try {
+                    return MessageIds.Get(7516) != 0;
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+throw;}
+            }
+            internal bool GetFlagThree() {
+                try {
+                    return MessageIds.Get(7520) != 0;
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+throw;}
+            }
+            internal bool CanCloseDocument(DevExpress.XtraBars.Docking2010.Views.BaseDocument document) {
+                try {
+                    return InstanceHolder033.Invoke(ParserInstanceHolder.Invoke(document));
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportFaultWithArgument(ex, this, document);
+throw;}
+            }
+        }
+        private sealed partial class LayoutState {
+            public DevExpress.XtraEditors.TimeSpanEdit TimeSpanEditor;
+            public DevExpress.XtraEditors.ToggleSwitch EnableSwitch;
+            public SettingsStore Settings;
+            public DevExpress.XtraEditors.ColorPickEdit PrimaryColorEdit;
+            public DevExpress.XtraEditors.ColorPickEdit SecondaryColorEdit;
+            public ApplicationHost Owner;
+            internal void ApplyTimeoutEnabled(object sender, System.EventArgs e) {
+                try {
+                    if ((object)TimeSpanEditor != null) {
+                        EnabledHolder.Invoke(TimeSpanEditor, WeightHolder.Invoke(EnableSwitch));
+                    }
+                    WrapperInstanceHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), WeightHolder.Invoke(EnableSwitch));
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+            internal void LoadTimeout(object sender, System.EventArgs e) {
+                try {
+                    TimeoutHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), InstanceHolder113.Invoke(TimeSpanEditor));
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+            internal void LoadPrimaryColor(object sender, System.EventArgs e) {
+                try {
+                    ColorHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), StrideHolder.Invoke(PrimaryColorEdit));
+                }
+                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+throw;}
+            }
+        }
+    }
+}

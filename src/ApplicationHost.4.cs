@@ -1,0 +1,189 @@
+using System;
+using System.Drawing;
+
+namespace App.Holders
+{
+    public sealed partial class ApplicationHost : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, IDisposable
+    {
+        public string InformationTitle
+        {
+            get
+            {
+                return "Information for " + SharedHolder052.Invoke() + " version " + SharedHolder013.Invoke();
+            }
+        }
+
+        public string DataFolder
+        {
+            get
+            {
+                return SettingCatalog.Invoke(Environment.GetFolderPath((Environment.SpecialFolder)MessageIds.GetValue(1588)), SharedHolder013.Invoke());
+            }
+        }
+
+        public string DataFile
+        {
+            get
+            {
+                // DataFile always sits inside DataFolder. Both paths are rebuilt on each read, so
+                // they follow any change in the values they are built from.
+                return SettingCatalog.Invoke(DataFolder, InstanceHolder057.Invoke(InstanceHolder085.Invoke()) + ".vsto");
+            }
+        }
+
+        public string InformationCaption
+        {
+            get
+            {
+                return InformationTitle + " (64-bits):";
+            }
+        }
+
+        public System.Windows.Forms.Form HostForm
+        {
+            get
+            {
+                return FormProvider.Invoke(this);
+            }
+        }
+
+        public ApplicationCoordinator Coordinator
+        {
+            get
+            {
+                return applicationCoordinator;
+            }
+        }
+
+        public ToggleState MainWindow
+        {
+            get
+            {
+                return mainWindow;
+            }
+            private set
+            {
+                mainWindow = value;
+                // ViewCreated fires on every assignment, null included, and only after the field
+                // is stored, so handlers reading MainWindow see the new value.
+                if (ViewCreated != null)
+                    ViewCreated(this, System.EventArgs.Empty);
+            }
+        }
+
+        public LoadState Errors
+        {
+            get
+            {
+                return errors;
+            }
+        }
+
+        public SimpleFramework.Classes.Settings.ApplicationSettings Settings
+        {
+            get
+            {
+                // Settings are created on the first read rather than at startup. If the private
+                // setter clears them to null, the next read creates them again.
+                if (settings == null)
+                {
+                    settings = XenonHolder.Invoke();
+                }
+
+                return settings;
+            }
+            private set
+            {
+                settings = value;
+            }
+        }
+
+        public Icon AppIcon
+        {
+            get
+            {
+                return appIcon;
+            }
+            set
+            {
+                appIcon = value;
+                var owner = this;
+                Image sm;
+                if (appIcon == null)
+                {
+                    sm = NullImages.Default;
+                }
+                else
+                {
+                    // Setting AppIcon also replaces IconImage. A null icon gives
+                    // NullImages.Default instead of null, so readers of IconImage get an image
+                    // after any AppIcon assignment. A later direct IconImage assignment overrides
+                    // this until AppIcon is set again.
+                    sm = ImageLoader.Invoke(ImageFactory.Invoke(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)));
+                }
+
+                owner.iconImage2 = sm;
+            }
+        }
+
+        public Image DefaultImage
+        {
+            get
+            {
+                return defaultImage;
+            }
+            set
+            {
+                defaultImage = value;
+            }
+        }
+
+        public Image IconImage
+        {
+            get
+            {
+                return iconImage2;
+            }
+            set
+            {
+                iconImage2 = value;
+            }
+        }
+
+        public string Title
+        {
+            get
+            {
+                return title;
+            }
+            set
+            {
+                title = value;
+            }
+        }
+
+        public string Company
+        {
+            get
+            {
+                return company;
+            }
+            set
+            {
+                company = value;
+            }
+        }
+
+        public string Copyright
+        {
+            get
+            {
+                return copyright;
+            }
+            set
+            {
+                copyright = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,389 @@
+namespace App.Holders
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Threading;
+    using System.Windows.Forms;
+    using DevExpress.XtraBars.Docking2010.Views;
+    using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
+    using Microsoft.VisualBasic.ApplicationServices;
+
+    public sealed partial class ApplicationHost : WindowsFormsApplicationBase, IDisposable
+    {
+        public string ProductName
+        {
+            get
+            {
+                return this.productName;
+            }
+            set
+            {
+                this.productName = value;
+            }
+        }
+
+        public string SupportEmail
+        {
+            get
+            {
+                return this.supportEmail;
+            }
+            set
+            {
+                this.supportEmail = value;
+            }
+        }
+
+        public string HelpUrl
+        {
+            get
+            {
+                return this.helpUrl;
+            }
+            set
+            {
+                this.helpUrl = value;
+            }
+        }
+
+        public string LogFilePath
+        {
+            get
+            {
+                return this.logFilePath;
+            }
+            set
+            {
+                EventHandler handler = null;
+                // The value is stored before StateChanged fires, so handlers read the new value.
+                // The event fires on every set, even when the value is unchanged.
+                this.logFilePath = value;
+                // The delegate is copied to a local, so an unsubscribe between the null check and
+                // the call cannot cause a null invocation.
+                handler = this.StateChanged;
+                if (handler != null)
+                {
+                    handler(this, System.EventArgs.Empty);
+                }
+            }
+        }
+
+        public string DataDirectory
+        {
+            get
+            {
+                return this.dataDirectory;
+            }
+            set
+            {
+                EventHandler handler = null;
+                this.dataDirectory = value;
+                handler = this.StateChanged;
+                if (handler != null)
+                {
+                    handler(this, System.EventArgs.Empty);
+                }
+            }
+        }
+
+        public string ConfigFileName
+        {
+            get
+            {
+                return this.configFileName;
+            }
+            set
+            {
+                EventHandler handler = null;
+                this.configFileName = value;
+                handler = this.StateChanged;
+                if (handler != null)
+                {
+                    handler(this, System.EventArgs.Empty);
+                }
+            }
+        }
+
+        public string ConnectionString
+        {
+            get
+            {
+                return this.connectionString;
+            }
+            set
+            {
+                EventHandler handler = null;
+                this.connectionString = value;
+                handler = this.StateChanged;
+                if (handler != null)
+                {
+                    handler(this, System.EventArgs.Empty);
+                }
+            }
+        }
+
+        public string VersionText
+        {
+            get
+            {
+                System.Version version = null;
+                DateTime timestamp = new DateTime();
+                version = VersionHolder.Invoke(SharedStateHolder057.Invoke(SharedHolder118.Call()));
+                timestamp = ClockHolder.Read();
+                string format = ResourceStrings.Get(3453);
+                // The array size and each slot index come from MessageIds. They must match the
+                // placeholders in the format string.
+                object[] values = ObjectArrayFactory.NewArray(MessageIds.Get(1600));
+                values[MessageIds.Get(1604)] = OxbowHolder.Invoke(version);
+                values[MessageIds.Get(1608)] = VersionPartHolder.Invoke(version);
+                values[MessageIds.Get(1612)] = DatePartHolder.Call(ref timestamp);
+                values[MessageIds.Get(1616)] = DefaultValueHolder.Call(ref timestamp);
+                values[MessageIds.Get(1620)] = InstanceHolder019.Call(ref timestamp);
+                return FormatHolder.Call(format, values);
+            }
+        }
+
+        public string WindowTitle
+        {
+            get
+            {
+                string prefix = ResourceStrings.Get(3510);
+                string projectName = this.LogFilePath;
+                string suffix;
+                // When the check on DataDirectory passes, the title gets no directory suffix.
+                if (SharedHolder003.Call(this.DataDirectory))
+                {
+                    suffix = string.Empty;
+                }
+                else
+                {
+                    suffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.DataDirectory);
+                }
+                return SharedHolder084.Call(prefix, projectName, suffix);
+            }
+        }
+
+        public string FullWindowTitle
+        {
+            get
+            {
+                string prefix = ResourceStrings.Get(3526);
+                string projectName = this.LogFilePath;
+                string suffix;
+                if (SharedHolder003.Call(this.DataDirectory))
+                {
+                    suffix = string.Empty;
+                }
+                else
+                {
+                    suffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.DataDirectory);
+                }
+                string configSuffix;
+                if (SharedHolder003.Call(this.ConfigFileName))
+                {
+                    configSuffix = string.Empty;
+                }
+                else
+                {
+                    configSuffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.ConfigFileName);
+                }
+                // Same as WindowTitle, with a config-file part added using the same separator
+                // resource.
+                return DefaultSpacingHolder.Call(prefix, projectName, suffix, configSuffix);
+            }
+        }
+
+        protected override void OnCreateMainForm()
+        {
+            EventHandler handler = null;
+            EventHandler eventHandler2 = null;
+            ApplicationHost host = this;
+            object mainForm;
+            // The settings choose between the classic and touch main form. Both take this host.
+            if (InstanceHolder046.Invoke(this.Settings))
+            {
+                mainForm = new ClassicMainForm(this);
+            }
+            else
+            {
+                mainForm = new TouchMainForm(this);
+            }
+            // The form is handed to the host before any form events are subscribed.
+            MainFormHolder.Call(host, (Form)mainForm);
+            RouteHolder.Invoke(FormProvider.Call(this), new EventHandler(this.HandleViewCreated));
+            InstanceHolder135.Invoke(FormProvider.Call(this), new EventHandler(this.HandleDocumentActivated));
+            ClosingHookHolder.Invoke(FormProvider.Call(this), new FormClosingEventHandler(this.HandleClosing));
+            InstanceHolder009.Invoke(FormProvider.Call(this), new FormClosedEventHandler(this.HandleClosed));
+            // Updates are batched while the coordinator is built and startup events run. The
+            // finally block ends the batch and refreshes the form even if construction or a
+            // subscriber throws, so the form is never left mid-update.
+            BeginUpdateHolder.Invoke(FormProvider.Call(this));
+            try
+            {
+                // The coordinator is created only after the main form exists and its events are
+                // wired. HandleClosing reads Coordinator, so it must be set before the form can
+                // close.
+                this.applicationCoordinator = new ApplicationCoordinator(this);
+                this.Coordinator.DocumentOpened += new EventHandler(this.HandleDocumentOpened);
+                this.Coordinator.DocumentClosed += new EventHandler(this.HandleDocumentClosed);
+                this.Coordinator.DocumentSaved += new EventHandler(this.HandleDocumentSaved);
+                this.Coordinator.DocumentPrinted += new EventHandler(this.HandleDocumentPrinted);
+                this.Coordinator.SettingsRequested += new EventHandler(this.HandleSettingsRequested);
+                this.Coordinator.ContainerActivated += new EventHandler<ContentContainerEventArgs>(this.HandleContainerActivated);
+                this.Coordinator.QueryControl += new EventHandler<QueryControlEventArgs>(this.HandleQueryControl);
+                // StartupCompleted and StateChanged are raised inside the update batch, so their
+                // subscribers' changes are painted in one refresh.
+                handler = this.StartupCompleted;
+                if (handler != null)
+                {
+                    handler(this, System.EventArgs.Empty);
+                }
+                eventHandler2 = this.StateChanged;
+                if (eventHandler2 != null)
+                {
+                    eventHandler2(this, System.EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                EndUpdateHolder.Invoke(FormProvider.Call(this));
+                RefreshHolder.Invoke(FormProvider.Call(this));
+            }
+            // The update check runs only when both the UpdateUrl test and the setting pass. It is
+            // handed over as a WaitCallback rather than called inline.
+            if (!SharedHolder003.Call(this.UpdateUrl))
+            {
+                if (InstanceHolder103.Invoke(this.Settings))
+                {
+                    bool flag = SentinelAcorn.Call(new WaitCallback(this.CheckForUpdates));
+                }
+            }
+        }
+
+        protected override void OnShutdown()
+        {
+            EventHandler handler = null;
+            // Loaded is raised before SaveSettings, so subscribers can still change what gets
+            // persisted.
+            handler = this.Loaded;
+            if (handler != null)
+            {
+                handler(this, System.EventArgs.Empty);
+            }
+            MoorHolder.Call(this);
+            this.SaveSettings();
+        }
+
+        private void HandleViewCreated(object sender, System.EventArgs e)
+        {
+            EventHandler handler = null;
+            EventHandler eventHandler2 = null;
+            handler = this.ViewCreated;
+            if (handler != null)
+            {
+                handler(this, System.EventArgs.Empty);
+            }
+            // ViewCreated is sent with this host as the sender. ActiveViewChanged forwards the
+            // original sender and arguments.
+            eventHandler2 = this.ActiveViewChanged;
+            if (eventHandler2 != null)
+            {
+                eventHandler2(sender, e);
+            }
+        }
+
+        private void HandleDocumentActivated(object sender, System.EventArgs e)
+        {
+            EventHandler handler = this.DocumentActivated;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+        }
+
+        private void HandleClosing(object sender, FormClosingEventArgs e)
+        {
+            EventHandler<FormClosingEventArgs> handler = null;
+            handler = this.formClosingHandler;
+            // The externally supplied closing handler runs before the document checks and can
+            // settle the close on its own.
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+            // If the outside closing handler has already decided the outcome, the per-document
+            // checks are skipped.
+            if (SentinelWicket.Invoke(e))
+            {
+                return;
+            }
+            IEnumerable<BaseDocument> documents = (IEnumerable<BaseDocument>)SharedStateHolder058.Invoke(SlateHolder.Invoke(this.Coordinator));
+            IEnumerable<BaseDocument> floatingDocuments = (IEnumerable<BaseDocument>)WicketHolder.Invoke(SlateHolder.Invoke(this.Coordinator));
+            // Docked and floating documents are joined with Union, so a document in both lists is
+            // checked only once. ToList takes a snapshot, so documents closing inside the loop do
+            // not change the sequence being walked.
+            foreach (BaseDocument document in documents.Union<BaseDocument>(floatingDocuments).Where<BaseDocument>(new Func<BaseDocument, bool>(DelegateCache.Instance.CanCloseDocument)).ToList<BaseDocument>())
+            {
+                SharedHolder109.Invoke(e, !InstanceHolder033.Invoke(ParserInstanceHolder.Invoke(document)) ? MessageIds.Get(1628) != 0 : (WrenHolder.Invoke(SharedHolder043.Invoke(SlateHolder.Invoke(this.Coordinator)), document) ? 1 : 0) == MessageIds.Get(1624));
+                if (SentinelWicket.Invoke(e))
+                {
+                    // Stops at the first document that leaves the close held back, so later
+                    // documents are not asked.
+                    break;
+                }
+            }
+        }
+
+        private void HandleClosed(object sender, FormClosedEventArgs e)
+        {
+            EventHandler<FormClosedEventArgs> handler = null;
+            handler = this.formClosedHandler;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+        }
+
+        public void OpenDocument()
+        {
+            OpenDocumentForm dialog = null;
+            EventHandler<DocumentOpeningArgs> eventHandler3 = null;
+            DocumentOpeningArgs e;
+            if (WindowsUIViewCast.AsWindowsUIView(SlateHolder.Invoke(this.Coordinator)) != null)
+            {
+                // Only for a WindowsUIView, a member found by reflection is called on the view
+                // before the dialog opens.
+                FilterHolder.Invoke(LevelCatalog.Call(TypeResolver.Call(WindowsUIViewTypeHandle.GetTypeHandle()), ResourceStrings.Get(3545), (BindingFlags)MessageIds.Get(1632)), SlateHolder.Invoke(this.Coordinator), ArgumentCache.Empty);
+            }
+            dialog = new OpenDocumentForm(this);
+            try
+            {
+                eventHandler3 = this.DocumentOpening;
+                if (eventHandler3 != null)
+                {
+                    // DocumentOpening is raised only when a subscriber exists and the dialog
+                    // already holds a document.
+                    if (dialog.Document != null)
+                    {
+                        e = new DocumentOpeningArgs(dialog, dialog.Document);
+                        WriterInstanceHolder.Invoke(eventHandler3, this, e);
+                    }
+                }
+                // LastFolder is passed together with a resource string as the fallback for the
+                // dialog.
+                DialogPresenter.Show(FormProvider.Call(this), dialog, SentinelRaven.Invoke(this.LastFolder, ResourceStrings.Get(3588)), string.Empty);
+            }
+            finally
+            {
+                // The dialog is handed to ListHolder in finally, so this happens even if showing
+                // it throws.
+                if (dialog != null)
+                {
+                    ListHolder.Invoke(dialog);
+                }
+            }
+        }
+    }
+}

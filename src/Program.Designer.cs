@@ -1,0 +1,112 @@
+namespace App.Holders
+{
+    using System;
+    using DevExpress.XtraBars.Alerter;
+    using DevExpress.XtraBars.ToastNotifications;
+    using DevExpress.XtraEditors;
+
+    /// <summary>
+    /// Provides access to the startup form, the startup form's controls,
+    /// and the command-line arguments for this Windows Forms application.
+    /// </summary>
+    public sealed partial class ApplicationHost : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, IDisposable {
+
+        private sealed class LayoutState {
+            public TimeSpanEdit TimeSpanEditor;
+            public ToggleSwitch EnableSwitch;
+            public SettingsStore Settings;
+            public ColorPickEdit PrimaryColorEdit;
+            public ColorPickEdit SecondaryColorEdit;
+
+            internal void ApplySecondaryColor(object sender, EventArgs args) {
+                try {
+                    DefaultRouteHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(SecondaryColorEdit));
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this, sender, args);
+                    throw;
+                }
+            }
+
+            internal void ApplyEditorValues(object sender, EventArgs args) {
+                try {
+                    if ((object)EnableSwitch != null) {
+                        SharedStateHolder108.Invoke(EnableSwitch, ToggleStateHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    }
+                    if ((object)TimeSpanEditor != null) {
+                        TimeSpanValueHolder.Invoke(TimeSpanEditor, SharedStateHolder104.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    }
+                    if ((object)PrimaryColorEdit != null) {
+                        InstanceHolder123.Invoke(PrimaryColorEdit, SentinelJade.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    }
+                    if ((object)SecondaryColorEdit != null) {
+                        InstanceHolder123.Invoke(SecondaryColorEdit, LarchHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    }
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this, sender, args);
+                    throw;
+                }
+            }
+        }
+
+        private sealed class ToastContext {
+            public object ToastTag;
+            public ToastNotificationsManager ToastManager;
+            public LinkContext Context;
+
+            internal void OnToastClicked(object sender, ToastNotificationEventArgs args) {
+                try {
+                    if (NotificationIdHolder.Invoke(args) == ToastTag) {
+                        if (!SharedHolder003.Call(Context.Url)) {
+                            DefaultDockHolder.Call(Context.Url);
+                        }
+                    }
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this, sender, args);
+                    throw;
+                }
+            }
+
+            internal void ShowToast() {
+                try {
+                    ToastDisplayHolder.Invoke(ToastManager, ToastTag);
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this);
+                    throw;
+                }
+            }
+        }
+
+        private sealed class LinkContext {
+            public string Url;
+            public ApplicationHost Owner;
+        }
+
+        private sealed class AlertContext {
+            public AlertInfo AlertInfo;
+            public AlertControl Alerter;
+            public LinkContext Context;
+
+            internal void OnAlertClicked(object sender, AlertClickEventArgs args) {
+                try {
+                    if ((object)SentinelUlster.Invoke(args) == (object)AlertInfo) {
+                        if (!SharedHolder003.Call(Context.Url)) {
+                            DefaultDockHolder.Call(Context.Url);
+                        }
+                    }
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this, sender, args);
+                    throw;
+                }
+            }
+
+            internal void ShowAlert() {
+                try {
+                    VersionHolder.Invoke(Alerter, FormProvider.Call(Context.Owner), AlertInfo);
+                } catch (Exception ex) {
+                    ExceptionReporter.Report(ex, this);
+                    throw;
+                }
+            }
+        }
+    }
+}
