@@ -14,7 +14,7 @@ namespace App.Holders
         /// container. A failure at any step reports the partly built locals and then rethrows, so a
         /// half-built screen is never silently kept.
         /// </summary>
-        private void BuildStartScreen(object sender, global::HandlerTargetOneArgs args)
+        internal void BuildStartScreen(object sender, global::HandlerTargetOneArgs args)
         {
             // All locals are declared and defaulted before the try so the catch block can report
             // whichever of them were assigned before the failure; unassigned ones are reported as
@@ -36,15 +36,15 @@ namespace App.Holders
             try
             {
                 startState = new global::App.Holders.ApplicationHost.StartScreenState();
-                startState.Host = this;
-                startState.Context = global::App.Holders.DeferredContextCast.AsDeferredContext(sender);
+                startState.Owner = this;
+                startState.Session = global::App.Holders.DeferredContextCast.AsDeferredContext(sender);
                 // The values read here are overwritten a few lines later: dockingHost is replaced
                 // by a new DockingHost and pageGroup by a freshly created group. Only
-                // startState.Container keeps the value read from CurrentTupleHolder until the
+                // startState.Document keeps the value read from CurrentTupleHolder until the
                 // container step replaces it too.
                 dockingHost = global::App.Holders.SourceCatalog.Source;
                 pageGroup = global::App.Holders.PageGroupHolder.Group;
-                startState.Container = global::App.Holders.CurrentTupleHolder.Current;
+                startState.Document = global::App.Holders.CurrentTupleHolder.Current;
                 // A new DockingHost is created for this screen, so the actions and tiles below are
                 // added to this instance, not to the one read from SourceCatalog.
                 dockingHost = new global::DockingHost(this);
@@ -60,10 +60,10 @@ namespace App.Holders
                     firstPredicate = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsFirstActionEnabled);
                     ApplicationHost.DelegateCache.FirstActionEnabled = firstPredicate;
                 }
-                // The first action runs through startState, so its handler sees the Host, Context
-                // and Container captured for this build. The other two actions call methods on the
+                // The first action runs through startState, so its handler sees the Owner, Session
+                // and Document captured for this build. The other two actions call methods on the
                 // host directly.
-                firstAction = global::App.Holders.DefaultBoundsHolder.Create(firstPredicate, new global::System.Action(startState.RunFirstAction));
+                firstAction = global::App.Holders.DefaultBoundsHolder.Create(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
                 global::App.Holders.ButtonInstanceHolder.Apply(firstAction, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2765)));
                 global::App.Holders.ActionTypeHolder.Apply(firstAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(744))));
                 global::App.Holders.ActionEdgeHolder.Apply(firstAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(748))));
@@ -150,7 +150,7 @@ namespace App.Holders
                 // the int table; the first tile is added before the second tile is created.
                 bool firstTileAdded = global::App.Holders.SharedStateHolder018.Apply(global::App.Holders.UpdraftHolder.Apply(dockingHost), global::App.Holders.IntTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();
-                tileState.Owner = startState;
+                tileState.Presenter = startState;
                 tileState.Tile = global::App.Holders.SentinelKoala.Create();
                 // The second tile gets empty strings for both values set here, where the first
                 // tile got a shared payload object for its second value.
@@ -200,7 +200,7 @@ namespace App.Holders
                 // Subscribing to the host's StateChanged keeps tileState, and through it
                 // startState, alive for as long as this host lives. Each call of this method adds
                 // another subscription.
-                this.StateChanged += new global::System.EventHandler(tileState.OnHostEvent);
+                this.StateChanged += new global::System.EventHandler(tileState.SyncTileChecked);
                 global::App.Holders.StepHolder.Apply(tileState.Tile, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnSecondTileClick));
                 bool secondTileAdded = global::App.Holders.SharedStateHolder018.Apply(global::App.Holders.UpdraftHolder.Apply(dockingHost), global::App.Holders.IntTable.Get(864), tileState.Tile);
                 // The page group read at the start is replaced here; only this new group is given
@@ -209,21 +209,21 @@ namespace App.Holders
                 global::App.Holders.VerdeHolder.Apply(pageGroup, global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2866)));
                 global::App.Holders.SharedStateHolder127.Apply(args, pageGroup);
                 containerState = new global::App.Holders.ApplicationHost.ContainerState();
-                containerState.Owner = startState;
+                containerState.Presenter = startState;
                 // The container replaces the one read from CurrentTupleHolder, and it is stored on
                 // startState so the first action and the container event handler work on this
                 // container.
-                containerState.Owner.Container = new global::App.Holders.StartContainer(this, dockingHost);
-                global::App.Holders.ContainerManagerHolder.Apply(containerState.Owner.Container, dockingHost);
-                global::App.Holders.VerdeHolder.Apply(containerState.Owner.Container, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2931)));
+                containerState.Presenter.Document = new global::App.Holders.ContentDocument(this, dockingHost);
+                global::App.Holders.ContainerManagerHolder.Apply(containerState.Presenter.Document, dockingHost);
+                global::App.Holders.VerdeHolder.Apply(containerState.Presenter.Document, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2931)));
                 // The view is obtained from the context captured from sender; if the cast fails
                 // the handlers below are attached to a null view, and the outcome depends on the
                 // holder's null handling.
-                containerState.View = global::App.Holders.WindowsUIViewCast.AsWindowsUIView(global::App.Holders.SlateHolder.Apply(containerState.Owner.Context));
-                global::App.Holders.SharedHolder092.Apply(containerState.View, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(containerState.Owner.OnContainerEvent));
-                // MainFormClosing and the back button are routed through containerState, which
+                containerState.View = global::App.Holders.WindowsUIViewCast.AsWindowsUIView(global::App.Holders.SlateHolder.Apply(containerState.Presenter.Session));
+                global::App.Holders.SharedHolder092.Apply(containerState.View, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(containerState.Presenter.OnContentActivated));
+                // formClosingHandler and the back button are routed through containerState, which
                 // reaches the same startState as the tiles and actions.
-                this.MainFormClosing += new global::System.EventHandler<global::System.Windows.Forms.FormClosingEventArgs>(containerState.OnFormClosing);
+                this.formClosingHandler += new global::System.EventHandler<global::System.Windows.Forms.FormClosingEventArgs>(containerState.OnViewFormClosing);
                 global::App.Holders.IconHolder2.Apply(containerState.View, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventHandler(containerState.OnBackButtonClick));
                 global::HandlerTargetOneArgs target = default(global::HandlerTargetOneArgs);
                 target = args;
@@ -231,7 +231,7 @@ namespace App.Holders
                 // A one-slot style array is built with sizes and index from the int table, and
                 // only the start container is placed in it before the range is handed to args.
                 containers = global::App.Holders.BaseContentContainerArrayFactory.NewArray(global::App.Holders.IntTable.Get(868));
-                containers[global::App.Holders.IntTable.Get(872)] = containerState.Owner.Container;
+                containers[global::App.Holders.IntTable.Get(872)] = containerState.Presenter.Document;
                 global::App.Holders.ContainerRangeHolder.Apply(target, containers);
             }
             catch (global::System.Exception ex)

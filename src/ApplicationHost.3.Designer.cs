@@ -1,7 +1,7 @@
 namespace App.Holders {
     public sealed partial class ApplicationHost : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, System.IDisposable {
         private sealed class TabState {
-            public DevExpress.XtraBars.Ribbon.BackstageViewTabItem ExitTab;
+            public DevExpress.XtraBars.Ribbon.BackstageViewTabItem Tab;
             public MainDocument Document;
             public ApplicationHost.BackstageState Context;
             internal void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
@@ -10,10 +10,10 @@ namespace App.Holders {
                     if (SentinelWicket.Invoke(e)) {
                         return;
                     }
-                    if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab) {
+                    if ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab) {
                         if (Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
-                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7384));
                             commands[MessageIds.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -37,13 +37,13 @@ throw;}
             }
             internal void OnBackstageItemSelected(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e) {
                 try {
-                    SentinelBasil.Invoke(Context.BackstageView);
+                    SentinelBasil.Invoke(Context.Control);
                     try {
-                        VisibilityHolder.Invoke(Context.PrimaryItem, ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab ? 1 : 0) == MessageIds.Get(7412));
-                        VisibilityHolder.Invoke(Context.SecondaryItem, ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab ? 1 : 0) == MessageIds.Get(7416));
+                        VisibilityHolder.Invoke(Context.FirstButton, ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab ? 1 : 0) == MessageIds.Get(7412));
+                        VisibilityHolder.Invoke(Context.SecondButton, ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab ? 1 : 0) == MessageIds.Get(7416));
                     }
                     finally {
-                        BufferHolder.Invoke(Context.BackstageView);
+                        BufferHolder.Invoke(Context.Control);
                     }
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
@@ -53,21 +53,21 @@ throw;}
                 DevExpress.XtraBars.Ribbon.ViewInfo.BackstageViewItemViewInfo itemInfo = default;
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    itemInfo = VortexHolder.Invoke(CedarHolder.Invoke(Context.BackstageView), LocationHolder.Invoke(e));
+                    itemInfo = VortexHolder.Invoke(CedarHolder.Invoke(Context.Control), LocationHolder.Invoke(e));
                     if ((object)itemInfo == null) {
                         return;
                     }
-                    if ((object)ItemHolder.Invoke(itemInfo) == (object)ExitTab) {
-                        if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) != (object)ExitTab) {
+                    if ((object)ItemHolder.Invoke(itemInfo) == (object)Tab) {
+                        if ((object)ResultInstanceHolder.Invoke(Context.Control) != (object)Tab) {
                             Document.UpdateContent();
                         }
                     }
-                    if ((object)ResultInstanceHolder.Invoke(Context.BackstageView) == (object)ExitTab) {
+                    if ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab) {
                         if ((object)BackstageViewTabItemCast.AsBackstageViewTabItem(ItemHolder.Invoke(itemInfo)) != null) {
-                            if ((object)ItemHolder.Invoke(itemInfo) != (object)ResultInstanceHolder.Invoke(Context.BackstageView)) {
+                            if ((object)ItemHolder.Invoke(itemInfo) != (object)ResultInstanceHolder.Invoke(Context.Control)) {
                                 if (Document.IsModified) {
                                     System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
-                                    string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                                    string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                                     string text = string.Empty;
                                     DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7420));
                                     commands[MessageIds.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -141,7 +141,7 @@ throw;}
                     if (!SentinelWicket.Invoke(e)) {
                         if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document && Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
-                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7456));
                             commands[MessageIds.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -170,7 +170,7 @@ throw;}
                     if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document) {
                         if (Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
-                            string caption = SentinelRaven.Invoke(ApplicationHost.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7484));
                             commands[MessageIds.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -195,26 +195,26 @@ throw;}
         }
         [System.Serializable]
         internal sealed class DelegateCache {
-            public static System.Func<bool> FirstPredicate;
-            public static System.Func<bool> SecondPredicate;
-            public static System.Func<bool> ThirdPredicate;
+            public static System.Func<bool> FirstActionEnabled;
+            public static System.Func<bool> SecondActionEnabled;
+            public static System.Func<bool> ThirdActionEnabled;
             public static System.Func<DevExpress.XtraBars.Docking2010.Views.BaseDocument, bool> DocumentPredicate;
-            public static readonly ApplicationHost.DelegateCache Instance = ParserCatalog.Resolve();
-            internal bool GetFlagOne() {
+            public static readonly ApplicationHost.DelegateCache Predicates = ParserCatalog.Resolve();
+            internal bool IsFirstActionEnabled() {
                 try {
                     return MessageIds.Get(7512) != 0;
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
 throw;}
             }
-            internal bool GetFlagTwo() {
+            internal bool IsSecondActionEnabled() {
                 try {
                     return MessageIds.Get(7516) != 0;
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
 throw;}
             }
-            internal bool GetFlagThree() {
+            internal bool IsThirdActionEnabled() {
                 try {
                     return MessageIds.Get(7520) != 0;
                 }
@@ -230,32 +230,32 @@ throw;}
             }
         }
         private sealed partial class LayoutState {
-            public DevExpress.XtraEditors.TimeSpanEdit TimeSpanEditor;
-            public DevExpress.XtraEditors.ToggleSwitch EnableSwitch;
+            public DevExpress.XtraEditors.TimeSpanEdit TimeEditor;
+            public DevExpress.XtraEditors.ToggleSwitch ToggleEditor;
             public SettingsStore Settings;
-            public DevExpress.XtraEditors.ColorPickEdit PrimaryColorEdit;
-            public DevExpress.XtraEditors.ColorPickEdit SecondaryColorEdit;
+            public DevExpress.XtraEditors.ColorPickEdit FirstColorEditor;
+            public DevExpress.XtraEditors.ColorPickEdit SecondColorEditor;
             public ApplicationHost Owner;
-            internal void ApplyTimeoutEnabled(object sender, System.EventArgs e) {
+            internal void OnToggleChanged(object sender, System.EventArgs e) {
                 try {
-                    if ((object)TimeSpanEditor != null) {
-                        EnabledHolder.Invoke(TimeSpanEditor, WeightHolder.Invoke(EnableSwitch));
+                    if ((object)TimeEditor != null) {
+                        EnabledHolder.Invoke(TimeEditor, WeightHolder.Invoke(ToggleEditor));
                     }
-                    WrapperInstanceHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), WeightHolder.Invoke(EnableSwitch));
+                    WrapperInstanceHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), WeightHolder.Invoke(ToggleEditor));
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
             }
-            internal void LoadTimeout(object sender, System.EventArgs e) {
+            internal void OnTimeChanged(object sender, System.EventArgs e) {
                 try {
-                    TimeoutHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), InstanceHolder113.Invoke(TimeSpanEditor));
+                    TimeoutHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), InstanceHolder113.Invoke(TimeEditor));
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
             }
-            internal void LoadPrimaryColor(object sender, System.EventArgs e) {
+            internal void OnFirstColorChanged(object sender, System.EventArgs e) {
                 try {
-                    ColorHolder.Invoke(SharedStateHolder044.Invoke(Settings.Options), StrideHolder.Invoke(PrimaryColorEdit));
+                    ColorHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(FirstColorEditor));
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}

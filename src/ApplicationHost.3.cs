@@ -2,7 +2,7 @@ namespace App.Holders
 {
 	public sealed partial class ApplicationHost : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, System.IDisposable
 	{
-		private void BuildLayout(object sender, ContentNotice notice)
+		internal void BuildLayout(object sender, ContentNotice notice)
 		{
 			// These are declared outside the try and set to null, so the catch block can report
 			// them whatever point the build reached.
@@ -17,10 +17,10 @@ namespace App.Holders
 			try {
 				state = new ApplicationHost.LayoutState();
 				state.Owner = C6833Cast.AsCastTargetThree(sender);
-				state.Target = Cf7f2Cast.AsCastTargetFour(notice.Control);
+				state.Settings = Cf7f2Cast.AsCastTargetFour(notice.Control);
 				// If the sender or the notice's control is not the expected type, or the target
 				// has no document, nothing is built and no events are wired.
-				if (state.Owner == null || state.Target == null || state.Target.Document == null) {
+				if (state.Owner == null || state.Settings == null || state.Settings.Document == null) {
 					return;
 				}
 
@@ -224,8 +224,8 @@ namespace App.Holders
 				// The target events are subscribed last. Their handlers can only fire once every
 				// editor in state has been set. If any earlier step throws, the target is never
 				// subscribed, though editor handlers wired before the failure stay attached.
-				state.Target.Notified += new System.EventHandler<HandlerTargetThreeArgs>(state.OnTargetNotified);
-				state.Target.Changed += new System.EventHandler(state.OnTargetChanged);
+				state.Settings.Notified += new System.EventHandler<HandlerTargetThreeArgs>(state.OnTargetChanged);
+				state.Settings.Changed += new System.EventHandler(state.OnTargetChanged);
 			} catch (System.Exception ex) {
 				// Everything the method touched is recorded before rethrowing, so the report shows
 				// how far the build got. Locals not yet reached are still null. The time-section

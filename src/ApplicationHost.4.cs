@@ -71,7 +71,7 @@ namespace App.Holders
             }
         }
 
-        public LoadState Errors
+        public LoadState SettingsLocation
         {
             get
             {

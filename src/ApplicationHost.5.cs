@@ -253,7 +253,7 @@ namespace App.Holders
             }
             // The update check runs only when both the UpdateUrl test and the setting pass. It is
             // handed over as a WaitCallback rather than called inline.
-            if (!SharedHolder003.Call(this.UpdateUrl))
+            if (!SharedHolder003.Call(this.UpdateCheckUrl))
             {
                 if (InstanceHolder103.Invoke(this.Settings))
                 {
@@ -324,7 +324,7 @@ namespace App.Holders
             // Docked and floating documents are joined with Union, so a document in both lists is
             // checked only once. ToList takes a snapshot, so documents closing inside the loop do
             // not change the sequence being walked.
-            foreach (BaseDocument document in documents.Union<BaseDocument>(floatingDocuments).Where<BaseDocument>(new Func<BaseDocument, bool>(DelegateCache.Instance.CanCloseDocument)).ToList<BaseDocument>())
+            foreach (BaseDocument document in documents.Union<BaseDocument>(floatingDocuments).Where<BaseDocument>(new Func<BaseDocument, bool>(DelegateCache.Predicates.CanCloseDocument)).ToList<BaseDocument>())
             {
                 SharedHolder109.Invoke(e, !InstanceHolder033.Invoke(ParserInstanceHolder.Invoke(document)) ? MessageIds.Get(1628) != 0 : (WrenHolder.Invoke(SharedHolder043.Invoke(SlateHolder.Invoke(this.Coordinator)), document) ? 1 : 0) == MessageIds.Get(1624));
                 if (SentinelWicket.Invoke(e))

@@ -9,7 +9,7 @@ namespace App.Holders
 {
 	public sealed partial class ApplicationHost : WindowsFormsApplicationBase, IDisposable
 	{
-		private void BuildBackstage(object sender, HandlerTargetTwoArgs target)
+		internal void BuildBackstage(object sender, HandlerTargetTwoArgs target)
 		{
 			BackstageState backstage = default(BackstageState);
 			BackstageEventRouter eventRouter = default(BackstageEventRouter);
@@ -46,7 +46,7 @@ namespace App.Holders
 				LocationHolder.Apply(backstage.FirstButton, (ItemLocation)ConstantTable.Get(516));
 				SentinelYarrow.Apply(backstage.FirstButton, (ItemHorizontalAlignment)ConstantTable.Get(520));
 				InstanceHolder039.Apply(backstage.FirstButton, new BackstageViewItemEventHandler(OnFirstButtonClick));
-				HostEventRaised += new EventHandler(backstage.OnHostEvent);
+				StateChanged += new EventHandler(backstage.OnHostEvent);
 				SharedHolder026.Apply(ItemsHolder.Apply(backstage.Control), backstage.FirstButton);
 
 				backstage.SecondButton = SharedStateHolder119.Create();
@@ -111,7 +111,7 @@ namespace App.Holders
 				ConverterInstanceHolder.Apply(homeTab, ConstantTable.Get(616) != 0);
 
 				tabState = new TabState();
-				tabState.Parent = backstage;
+				tabState.Context = backstage;
 				tabState.Tab = SharedHolder116.Create();
 				YardHolder.Apply(tabState.Tab, (DefaultBoolean)ConstantTable.Get(620));
 				ProjectHolder.Apply(tabState.Tab, ConstantTable.Get(624) != 0);
@@ -121,15 +121,15 @@ namespace App.Holders
 				LocationHolder.Apply(tabState.Tab, (ItemLocation)ConstantTable.Get(632));
 				SentinelYarrow.Apply(tabState.Tab, (ItemHorizontalAlignment)ConstantTable.Get(636));
 				tabClient = SharedStateHolder036.Create();
-				tabState.ClickHandler = new TabClickHandler(this, eventRouter);
-				ControlsAddHolder.Apply(SentinelGranite.Apply(tabClient), tabState.ClickHandler);
-				ControlsAddHolder.Apply(SentinelGranite.Apply(tabState.Parent.Control), tabClient);
+				tabState.Document = new MainDocument(this, eventRouter);
+				ControlsAddHolder.Apply(SentinelGranite.Apply(tabClient), tabState.Document);
+				ControlsAddHolder.Apply(SentinelGranite.Apply(tabState.Context.Control), tabClient);
 				InstanceHolder119.Apply(tabState.Tab, tabClient);
-				InsertHolder.Apply(ItemsHolder.Apply(tabState.Parent.Control), CountHolder.Apply(ItemsHolder.Apply(tabState.Parent.Control)) - ConstantTable.Get(640), tabState.Tab);
+				InsertHolder.Apply(ItemsHolder.Apply(tabState.Context.Control), CountHolder.Apply(ItemsHolder.Apply(tabState.Context.Control)) - ConstantTable.Get(640), tabState.Tab);
 				ConverterInstanceHolder.Apply(tabState.Tab, ConstantTable.Get(644) != 0);
-				FormClosingRaised += new EventHandler<FormClosingEventArgs>(tabState.OnFormClosing);
-				DellHolder.Apply(tabState.Parent.Control, new BackstageViewItemEventHandler(tabState.OnItemClick));
-				MouseHolder.Apply(tabState.Parent.Control, new MouseEventHandler(tabState.OnMouseEvent));
+				formClosingHandler += new EventHandler<FormClosingEventArgs>(tabState.OnFormClosing);
+				DellHolder.Apply(tabState.Context.Control, new BackstageViewItemEventHandler(tabState.OnBackstageItemSelected));
+				MouseHolder.Apply(tabState.Context.Control, new MouseEventHandler(tabState.OnBackstageMouseDown));
 
 				lastSeparator = MemberCatalog.Create();
 				SharedHolder026.Apply(ItemsHolder.Apply(backstage.Control), lastSeparator);

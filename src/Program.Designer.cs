@@ -11,35 +11,30 @@ namespace App.Holders
     /// </summary>
     public sealed partial class ApplicationHost : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase, IDisposable {
 
-        private sealed class LayoutState {
-            public TimeSpanEdit TimeSpanEditor;
-            public ToggleSwitch EnableSwitch;
-            public SettingsStore Settings;
-            public ColorPickEdit PrimaryColorEdit;
-            public ColorPickEdit SecondaryColorEdit;
+        private sealed partial class LayoutState {
 
-            internal void ApplySecondaryColor(object sender, EventArgs args) {
+            internal void OnSecondColorChanged(object sender, EventArgs args) {
                 try {
-                    DefaultRouteHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(SecondaryColorEdit));
+                    DefaultRouteHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(SecondColorEditor));
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this, sender, args);
                     throw;
                 }
             }
 
-            internal void ApplyEditorValues(object sender, EventArgs args) {
+            internal void OnTargetChanged(object sender, EventArgs args) {
                 try {
-                    if ((object)EnableSwitch != null) {
-                        SharedStateHolder108.Invoke(EnableSwitch, ToggleStateHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    if ((object)ToggleEditor != null) {
+                        SharedStateHolder108.Invoke(ToggleEditor, ToggleStateHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
                     }
-                    if ((object)TimeSpanEditor != null) {
-                        TimeSpanValueHolder.Invoke(TimeSpanEditor, SharedStateHolder104.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    if ((object)TimeEditor != null) {
+                        TimeSpanValueHolder.Invoke(TimeEditor, SharedStateHolder104.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
                     }
-                    if ((object)PrimaryColorEdit != null) {
-                        InstanceHolder123.Invoke(PrimaryColorEdit, SentinelJade.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    if ((object)FirstColorEditor != null) {
+                        InstanceHolder123.Invoke(FirstColorEditor, SentinelJade.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
                     }
-                    if ((object)SecondaryColorEdit != null) {
-                        InstanceHolder123.Invoke(SecondaryColorEdit, LarchHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                    if ((object)SecondColorEditor != null) {
+                        InstanceHolder123.Invoke(SecondColorEditor, LarchHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
                     }
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this, sender, args);
