@@ -76,7 +76,7 @@ namespace App.Holders
             for (int index = MessageIds.GetValue(1580); index < StringArrayLength.GetLength(files); index += MessageIds.GetValue(1584))
             {
                 string PDFFile = files[index];
-                Viewer.LoadDocument(PDFFile);
+                Coordinator.LoadDocument(PDFFile);
             }
         }
 
@@ -86,7 +86,7 @@ namespace App.Holders
             {
                 return;
             }
-            Viewer.LoadDocument(ObjectHolder060.Payload);
+            Coordinator.LoadDocument(ObjectHolder060.Payload);
         }
     }
 }

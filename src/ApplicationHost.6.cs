@@ -11,6 +11,7 @@ using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraBars.ToastNotifications;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.Win32;
+using SimpleFramework.Classes.Settings;
 
 namespace App.Holders
 {
@@ -115,7 +116,7 @@ namespace App.Holders
 
                 // The image is optional. When it is null, the text-only toast template is picked
                 // below.
-                Image image = ApplicationIcon != null ? new Icon(ApplicationIcon, 48, 48).ToBitmap() : null;
+                Image image = AppIcon != null ? new Icon(AppIcon, 48, 48).ToBitmap() : null;
                 var minimumToastVersion = new Version(6, 2, 9200, 0);
                 // Only NT builds from 6.2.9200 on get a toast. Older or non-NT systems fall
                 // through to the pop-up alert.
@@ -268,6 +269,7 @@ namespace App.Holders
                 if (location == LoadState.File)
                 {
                     // save to the settings file
+                    Directory.CreateDirectory(Path.GetDirectoryName(SettingsFilePath));
                     var stream = new FileStream(SettingsFilePath, FileMode.Create);
                     try
                     {

@@ -171,6 +171,9 @@ namespace App.Holders
 		    // does not run for those initial changes.
 		    UserLookAndFeel.Default.StyleChanged += new EventHandler(this.OnLookAndFeelChanged);
 		    this.StateChanged += new EventHandler(this.OnStateChanged);
+		    // Files named on the command line open once the coordinator exists, which StartupCompleted announces.
+		    this.StartupCompleted += new EventHandler(this.HandleStartup);
+		    this.StartupNextInstance += new StartupNextInstanceEventHandler(this.HandleNextInstance);
 		}
 
 		/// <summary>

@@ -489,7 +489,7 @@ SchemaRoot.LogException(ex, this, sender, e);
                     // Reporting a load failure needs Host. A view built with the parameterless
                     // constructor has no Host, so the failure surfaces as an exception that the
                     // outer catch logs and rethrows.
-                    DevExpress.XtraEditors.XtraMessageBox.Show(Host.MainForm, ApplicationHost.CompanyShortName + ": Error", exception.Message, System.Windows.Forms.MessageBoxButtons.OK);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(Host.MainForm, exception.Message, ApplicationHost.CompanyShortName + ": Error", System.Windows.Forms.MessageBoxButtons.OK);
                 }
 
                 // After a failed load the whole control, ribbon included, is disabled rather than

@@ -1,0 +1,50 @@
+using System;
+
+namespace App.Holders
+{
+    public delegate void ExitCallback();
+
+    /// <summary>
+    /// The one error reporter: it attaches the context objects to the exception, and the caller rethrows.
+    /// </summary>
+    public static class ExceptionReporter
+    {
+        public static event ExitCallback Exiting;
+
+        public static void Report(Exception exception, params object[] context)
+        {
+            exception.AddLogContextObject(context);
+        }
+
+        public static void ReportWithResult(Exception exception, params object[] context) => Report(exception, context);
+
+        public static void ReportHandlerFault(Exception exception, params object[] context) => Report(exception, context);
+
+        public static void ReportAccessFault(Exception exception, params object[] context) => Report(exception, context);
+
+        public static void ReportFault(Exception exception, params object[] context) => Report(exception, context);
+
+        public static void ReportFaultWithArgument(Exception exception, params object[] context) => Report(exception, context);
+    }
+}
+
+public static class SchemaRoot
+{
+    public static void Report(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
+
+    public static void Capture(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
+
+    public static void LogException(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
+}
+
+public static class LogContextExtensions
+{
+    /// <summary>
+    /// Adds a description of the context objects to the exception's data, one entry per call, so every frame
+    /// that reports and rethrows adds its own.
+    /// </summary>
+    public static void AddLogContextObject(this System.Exception exception, params object[] context)
+    {
+        exception.Data["LogContext" + exception.Data.Count] = string.Join(" | ", context);
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace App.Holders
+{
+    /// <summary>
+    /// Raised by the settings page when its settings were saved.
+    /// </summary>
+    public sealed class HandlerTargetThreeArgs : EventArgs
+    {
+    }
+}
