@@ -18,10 +18,20 @@ namespace App.Tests
     /// </summary>
     internal static class HostRunner
     {
+        private static readonly string SettingsFolder = Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N"));
+
         static HostRunner()
         {
             // The settings of these runs go to a folder of their own.
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", SettingsFolder);
+        }
+
+        /// <summary>
+        /// Deletes the settings that earlier runs saved, so the next run starts from the defaults.
+        /// </summary>
+        public static void ForgetSettings()
+        {
+            if (Directory.Exists(SettingsFolder)) Directory.Delete(SettingsFolder, true);
         }
 
         /// <summary>
@@ -36,28 +46,29 @@ namespace App.Tests
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
                 int turns = 0;
-                bool busy = false;
+                bool busy = false, finished = false;
                 timer.Tick += (s, e) =>
                 {
-                    if (busy || host == null || host.MainForm == null) return;
+                    if (busy || host == null || host.MainForm == null || host.MainForm.IsDisposed) return;
+                    if (finished)
+                    {
+                        // Closing may still ask about unsaved settings: the answer is No.
+                        if (!Answer(host, "No")) Dialog(host)?.Close();
+                        return;
+                    }
                     busy = true;
-                    bool done;
                     try
                     {
-                        done = step(host) || ++turns > 600;
-                        if (turns > 600) failure = new TimeoutException("the step never finished");
+                        finished = step(host) || ++turns > 150;
+                        if (turns > 150) failure = new TimeoutException("the step never finished");
                     }
                     catch (Exception ex)
                     {
                         failure = ex;
-                        done = true;
+                        finished = true;
                     }
                     busy = false;
-                    if (done)
-                    {
-                        timer.Stop();
-                        host.MainForm.Close();
-                    }
+                    if (finished) host.MainForm.BeginInvoke(new MethodInvoker(host.MainForm.Close));
                 };
                 timer.Start();
                 try
@@ -82,7 +93,7 @@ namespace App.Tests
         /// The open modal dialog other than the main window, or null.
         /// </summary>
         public static Form Dialog(ApplicationHost host) =>
-            Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != host.MainForm && f.Visible && f.Modal);
+            Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != host.MainForm && !f.InvokeRequired && f.Visible && f.Modal);
 
         /// <summary>
         /// Clicks the button captioned text on the open dialog; false when there is none.
@@ -107,6 +118,11 @@ namespace App.Tests
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
         }
+
+        /// <summary>
+        /// Closes the main window once the current step has returned, so that its questions can be answered.
+        /// </summary>
+        public static void CloseLater(ApplicationHost host) => host.MainForm.BeginInvoke(new MethodInvoker(host.MainForm.Close));
 
         public static string Pdf(string name)
         {
