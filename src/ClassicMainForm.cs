@@ -24,8 +24,6 @@ namespace App.Holders
             Controls.Add(ribbon);
         }
 
-        public ApplicationHost Host => host;
-
         public RibbonControl Ribbon => ribbon;
 
         /// <summary>

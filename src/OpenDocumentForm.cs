@@ -34,8 +34,6 @@ namespace App.Holders
         /// </summary>
         public DocumentProvider Document { get; private set; }
 
-        public string Path { get { return pathBox.Text; } set { pathBox.Text = value; } }
-
         private void OnOpenClick(object sender, EventArgs e)
         {
             Document = new DocumentProvider(pathBox.Text);

@@ -8,19 +8,15 @@ namespace App.Holders
     /// </summary>
     public sealed class TouchMainForm : XtraForm
     {
-        private readonly ApplicationHost host;
         private readonly Panel documentHost = new Panel();
 
         public TouchMainForm(ApplicationHost host)
         {
-            this.host = host;
             Size = new System.Drawing.Size(1024, 768);
             StartPosition = FormStartPosition.CenterScreen;
             documentHost.Dock = DockStyle.Fill;
             Controls.Add(documentHost);
         }
-
-        public ApplicationHost Host => host;
 
         /// <summary>
         /// Where the document manager puts its view.

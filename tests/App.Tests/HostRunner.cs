@@ -90,6 +90,19 @@ namespace App.Tests
         }
 
         /// <summary>
+        /// Starts from the default settings, then saves the touch window as the window of the next start.
+        /// </summary>
+        public static void ChooseTouchWindow()
+        {
+            ForgetSettings();
+            Run(new string[0], host =>
+            {
+                host.Settings.ClassicView = false;
+                return true;
+            });
+        }
+
+        /// <summary>
         /// The open modal dialog other than the main window, or null.
         /// </summary>
         public static Form Dialog(ApplicationHost host) =>

@@ -114,12 +114,7 @@ namespace App.Tests
         [Fact]
         public void TheTouchSettingsPageAsksOnTheBackButtonAndYesSaves()
         {
-            HostRunner.ForgetSettings();
-            HostRunner.Run(new string[0], host =>
-            {
-                host.Settings.ClassicView = false;
-                return true;
-            });
+            HostRunner.ChooseTouchWindow();
             int phase = 0;
             HostRunner.Run(new string[0], host =>
             {

@@ -50,12 +50,7 @@ namespace App.Tests
         [Fact]
         public void TheStartScreenTileOpensTheDialogAndTheThirdActionExits()
         {
-            HostRunner.ForgetSettings();
-            HostRunner.Run(new string[0], host =>
-            {
-                host.Settings.ClassicView = false;
-                return true;
-            });
+            HostRunner.ChooseTouchWindow();
             int phase = 0;
             HostRunner.Run(new string[0], host =>
             {
