@@ -6,10 +6,7 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 /// </summary>
 public sealed class DockingHost : TileContainer
 {
-    private readonly ApplicationHost host;
-
     public DockingHost(ApplicationHost host)
     {
-        this.host = host;
     }
 }
