@@ -37,7 +37,7 @@ namespace App.Holders
         public Color FallbackForeColor => ThemeColor;
 
         /// <summary>
-        /// Zero until the first-launch document has been offered.
+        /// Zero lets VR1stlaunch open the first-launch document; nothing sets it, so it opens on every call.
         /// </summary>
         public int LaunchState { get; set; }
 

@@ -58,8 +58,8 @@ namespace App.Holders
     internal static partial class ObjectHolder060
     {
         /// <summary>
-        /// The document the first launch opens; it stays null until another part of the program assigns it.
+        /// The document the first launch opens: the blank PDF shipped beside App.exe.
         /// </summary>
-        internal static string Payload;
+        internal static string Payload = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VR1stlaunch.pdf");
     }
 }

@@ -8,7 +8,7 @@ namespace App.Tests
     public class SurfaceTests
     {
         [Fact]
-        public void BackstageButtonsOpenTheDialogsAndExit()
+        public void BackstageButtonsOpenTheDialogsAndTheFirstLaunchDocumentAndExit()
         {
             HostRunner.ForgetSettings();
             int phase = 0;
@@ -36,15 +36,23 @@ namespace App.Tests
                         if (!(HostRunner.Dialog(host) is OpenDocumentForm) || !HostRunner.Answer(host, "Cancel")) return false;
                         phase = 4;
                         return false;
-                    default:
+                    case 4:
                         if (HostRunner.Dialog(host) != null) return false;
                         Assert.Empty(host.Coordinator.View.Documents);
+                        host.MainForm.BeginInvoke(new MethodInvoker(() => HostRunner.Press(SettingsPageTests.ItemButton(backstage, 1))));
                         phase = 5;
+                        return false;
+                    default:
+                        Assert.Null(HostRunner.Dialog(host));
+                        var firstLaunch = host.Coordinator.View.Documents.Single();
+                        Assert.Equal("VR1stlaunch.pdf : ", firstLaunch.Caption);
+                        Assert.True(firstLaunch.Control.Enabled);
+                        phase = 6;
                         HostRunner.Press(SettingsPageTests.ItemButton(backstage, 5));
                         return false;
                 }
             });
-            Assert.Equal(5, phase);
+            Assert.Equal(6, phase);
         }
 
         [Fact]
