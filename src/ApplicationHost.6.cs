@@ -223,6 +223,10 @@ namespace App.Holders
                     // SaveSettings writes. If the key or the value is missing, Settings is left
                     // untouched.
                     string serializedSettings = key != null ? key.GetValue(string.Empty, null) as string : null;
+                    if (key != null)
+                    {
+                        key.Dispose();
+                    }
                     if (serializedSettings != null)
                     {
                         var reader = new StringReader(serializedSettings);
@@ -301,6 +305,7 @@ namespace App.Holders
                         if (key != null)
                         {
                             key.SetValue(string.Empty, writer.ToString(), RegistryValueKind.String);
+                            key.Dispose();
                         }
                     }
                     finally
