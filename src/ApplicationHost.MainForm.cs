@@ -130,18 +130,18 @@ namespace App.Holders
             {
                 System.Version version = null;
                 DateTime timestamp = new DateTime();
-                version = VersionHolder.Invoke(SharedStateHolder057.Invoke(SharedHolder118.Call()));
-                timestamp = ClockHolder.Read();
+                version = Assembly.GetExecutingAssembly().GetName().Version;
+                timestamp = DateTime.Now;
                 string format = ResourceStrings.Get(3453);
                 // The array size and each slot index come from MessageIds. They must match the
                 // placeholders in the format string.
                 object[] values = ObjectArrayFactory.NewArray(MessageIds.Get(1600));
-                values[MessageIds.Get(1604)] = OxbowHolder.Invoke(version);
-                values[MessageIds.Get(1608)] = VersionPartHolder.Invoke(version);
-                values[MessageIds.Get(1612)] = DatePartHolder.Call(ref timestamp);
-                values[MessageIds.Get(1616)] = DefaultValueHolder.Call(ref timestamp);
-                values[MessageIds.Get(1620)] = InstanceHolder019.Call(ref timestamp);
-                return FormatHolder.Call(format, values);
+                values[MessageIds.Get(1604)] = version.Major;
+                values[MessageIds.Get(1608)] = version.Minor;
+                values[MessageIds.Get(1612)] = timestamp.ToShortDateString();
+                values[MessageIds.Get(1616)] = timestamp.ToShortTimeString();
+                values[MessageIds.Get(1620)] = timestamp.Year;
+                return string.Format(format, values);
             }
         }
 
@@ -159,9 +159,9 @@ namespace App.Holders
                 }
                 else
                 {
-                    suffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.DataDirectory);
+                    suffix = string.Format(ResourceStrings.Get(3523), this.DataDirectory);
                 }
-                return SharedHolder084.Call(prefix, projectName, suffix);
+                return string.Concat(prefix, projectName, suffix);
             }
         }
 
@@ -178,7 +178,7 @@ namespace App.Holders
                 }
                 else
                 {
-                    suffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.DataDirectory);
+                    suffix = string.Format(ResourceStrings.Get(3523), this.DataDirectory);
                 }
                 string configSuffix;
                 if (SharedHolder003.Call(this.ConfigFileName))
@@ -187,11 +187,11 @@ namespace App.Holders
                 }
                 else
                 {
-                    configSuffix = DefaultPointHolder.Call(ResourceStrings.Get(3523), this.ConfigFileName);
+                    configSuffix = string.Format(ResourceStrings.Get(3523), this.ConfigFileName);
                 }
                 // Same as WindowTitle, with a config-file part added using the same separator
                 // resource.
-                return DefaultSpacingHolder.Call(prefix, projectName, suffix, configSuffix);
+                return string.Concat(prefix, projectName, suffix, configSuffix);
             }
         }
 
@@ -202,7 +202,7 @@ namespace App.Holders
             ApplicationHost host = this;
             object mainForm;
             // The settings choose between the classic and touch main form. Both take this host.
-            if (InstanceHolder046.Invoke(this.Settings))
+            if (this.Settings.ClassicView)
             {
                 mainForm = new ClassicMainForm(this);
             }
@@ -211,15 +211,15 @@ namespace App.Holders
                 mainForm = new TouchMainForm(this);
             }
             // The form is handed to the host before any form events are subscribed.
-            MainFormHolder.Call(host, (Form)mainForm);
-            RouteHolder.Invoke(FormProvider.Call(this), new EventHandler(this.HandleViewCreated));
-            InstanceHolder135.Invoke(FormProvider.Call(this), new EventHandler(this.HandleDocumentActivated));
-            ClosingHookHolder.Invoke(FormProvider.Call(this), new FormClosingEventHandler(this.HandleClosing));
-            InstanceHolder009.Invoke(FormProvider.Call(this), new FormClosedEventHandler(this.HandleClosed));
+            host.MainForm = (Form)mainForm;
+            FormProvider.Call(this).Load += new EventHandler(this.HandleViewCreated);
+            FormProvider.Call(this).Activated += new EventHandler(this.HandleDocumentActivated);
+            FormProvider.Call(this).FormClosing += new FormClosingEventHandler(this.HandleClosing);
+            FormProvider.Call(this).FormClosed += new FormClosedEventHandler(this.HandleClosed);
             // Updates are batched while the coordinator is built and startup events run. The
             // finally block ends the batch and refreshes the form even if construction or a
             // subscriber throws, so the form is never left mid-update.
-            BeginUpdateHolder.Invoke(FormProvider.Call(this));
+            FormProvider.Call(this).SuspendLayout();
             try
             {
                 // The coordinator is created only after the main form exists and its events are
@@ -248,16 +248,16 @@ namespace App.Holders
             }
             finally
             {
-                EndUpdateHolder.Invoke(FormProvider.Call(this));
-                RefreshHolder.Invoke(FormProvider.Call(this));
+                FormProvider.Call(this).ResumeLayout();
+                FormProvider.Call(this).Refresh();
             }
             // The update check runs only when both the UpdateUrl test and the setting pass. It is
             // handed over as a WaitCallback rather than called inline.
             if (!SharedHolder003.Call(this.UpdateCheckUrl))
             {
-                if (InstanceHolder103.Invoke(this.Settings))
+                if (this.Settings.CheckForUpdates)
                 {
-                    bool flag = SentinelAcorn.Call(new WaitCallback(this.CheckForUpdates));
+                    bool flag = ThreadPool.QueueUserWorkItem(new WaitCallback(this.CheckForUpdates));
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace App.Holders
             {
                 handler(this, System.EventArgs.Empty);
             }
-            MoorHolder.Call(this);
+            this.ShutdownBase();
             this.SaveSettings();
         }
 
@@ -368,7 +368,7 @@ namespace App.Holders
                     if (dialog.Document != null)
                     {
                         e = new DocumentOpeningArgs(dialog, dialog.Document);
-                        WriterInstanceHolder.Invoke(eventHandler3, this, e);
+                        eventHandler3(this, e);
                     }
                 }
                 // LastFolder is passed together with a resource string as the fallback for the

@@ -28,9 +28,9 @@ namespace App.Holders
         {
             if (cmdLine != null && cmdLine.Any())
             {
-                if (InstanceHolder025.Invoke(cmdLine) == MessageIds.GetValue(1536)
-                    && FileListSelector.Invoke(cmdLine, MessageIds.GetValue(1540)) != null
-                    && SharedStateHolder070.Invoke(EdgeInstanceHolder.Invoke(InstanceHolder133.Invoke(FileListSelector.Invoke(cmdLine, MessageIds.GetValue(1544)))), ResourceStrings.GetString(3347)))
+                if (cmdLine.Count == MessageIds.GetValue(1536)
+                    && cmdLine[MessageIds.GetValue(1540)] != null
+                    && string.Equals(cmdLine[MessageIds.GetValue(1544)].Trim().ToLowerInvariant(), ResourceStrings.GetString(3347)))
                 {
                     VR1stlaunch();
                     return;
@@ -44,21 +44,21 @@ namespace App.Holders
         {
             if (args == null)
             {
-                OpenFileDialog FileDialogue = ListenerCatalog.Invoke();
+                OpenFileDialog FileDialogue = new OpenFileDialog();
                 try
                 {
-                    TargetHolder.Invoke(FileDialogue, MessageIds.GetValue(1548) != 0);
-                    CheckFileExistsSetter.Invoke(FileDialogue, MessageIds.GetValue(1552) != 0);
-                    SharedHolder142.Invoke(FileDialogue, MessageIds.GetValue(1556) != 0);
-                    CipherHolder.Invoke(FileDialogue, SharedHolder003.Invoke(DialogPath) ? ResourceStrings.GetString(3354) : DialogPath);
-                    InstanceHolder063.Invoke(FileDialogue, MessageIds.GetValue(1560));
-                    SharedHolder067.Invoke(FileDialogue, MessageIds.GetValue(1564) != 0);
-                    OptionHolder.Invoke(FileDialogue, MessageIds.GetValue(1568) != 0);
-                    SentinelLinen.Invoke(FileDialogue, MessageIds.GetValue(1572) != 0);
-                    if ((int)SharedStateHolder064.Invoke(FileDialogue) != MessageIds.GetValue(1576))
+                    FileDialogue.Multiselect = MessageIds.GetValue(1548) != 0;
+                    FileDialogue.CheckFileExists = MessageIds.GetValue(1552) != 0;
+                    FileDialogue.CheckPathExists = MessageIds.GetValue(1556) != 0;
+                    FileDialogue.InitialDirectory = SharedHolder003.Invoke(DialogPath) ? ResourceStrings.GetString(3354) : DialogPath;
+                    FileDialogue.FilterIndex = MessageIds.GetValue(1560);
+                    FileDialogue.RestoreDirectory = MessageIds.GetValue(1564) != 0;
+                    FileDialogue.ValidateNames = MessageIds.GetValue(1568) != 0;
+                    FileDialogue.ShowReadOnly = MessageIds.GetValue(1572) != 0;
+                    if ((int)FileDialogue.ShowDialog() != MessageIds.GetValue(1576))
                         return;
 
-                    args = SelectedFilesReader.Invoke(FileDialogue);
+                    args = FileDialogue.FileNames;
                 }
                 finally
                 {

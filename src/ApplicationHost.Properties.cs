@@ -1,5 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using SimpleFramework.Classes.Settings;
 
 namespace App.Holders
 {
@@ -9,7 +12,7 @@ namespace App.Holders
         {
             get
             {
-                return "Information for " + SharedHolder052.Invoke() + " version " + SharedHolder013.Invoke();
+                return "Information for " + Application.ProductName + " version " + Application.ProductVersion;
             }
         }
 
@@ -17,7 +20,7 @@ namespace App.Holders
         {
             get
             {
-                return SettingCatalog.Invoke(Environment.GetFolderPath((Environment.SpecialFolder)MessageIds.GetValue(1588)), SharedHolder013.Invoke());
+                return Path.Combine(Environment.GetFolderPath((Environment.SpecialFolder)MessageIds.GetValue(1588)), Application.ProductVersion);
             }
         }
 
@@ -27,7 +30,7 @@ namespace App.Holders
             {
                 // DataFile always sits inside DataFolder. Both paths are rebuilt on each read, so
                 // they follow any change in the values they are built from.
-                return SettingCatalog.Invoke(DataFolder, InstanceHolder057.Invoke(InstanceHolder085.Invoke()) + ".vsto");
+                return Path.Combine(DataFolder, Path.GetFileNameWithoutExtension(Application.ExecutablePath) + ".vsto");
             }
         }
 
@@ -87,7 +90,7 @@ namespace App.Holders
                 // setter clears them to null, the next read creates them again.
                 if (settings == null)
                 {
-                    settings = XenonHolder.Invoke();
+                    settings = new ApplicationSettings();
                 }
 
                 return settings;
@@ -119,7 +122,7 @@ namespace App.Holders
                     // NullImages.Default instead of null, so readers of IconImage get an image
                     // after any AppIcon assignment. A later direct IconImage assignment overrides
                     // this until AppIcon is set again.
-                    sm = ImageLoader.Invoke(ImageFactory.Invoke(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)));
+                    sm = new Icon(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)).ToBitmap();
                 }
 
                 owner.iconImage2 = sm;
