@@ -1,6 +1,7 @@
 namespace App.Holders
 {
     using System;
+    using System.Diagnostics;
     using DevExpress.XtraBars.Alerter;
     using DevExpress.XtraBars.ToastNotifications;
     using DevExpress.XtraEditors;
@@ -50,9 +51,9 @@ namespace App.Holders
 
             internal void OnToastClicked(object sender, ToastNotificationEventArgs args) {
                 try {
-                    if (NotificationIdHolder.Invoke(args) == ToastTag) {
+                    if (args.NotificationID == ToastTag) {
                         if (!SharedHolder003.Call(Context.Url)) {
-                            DefaultDockHolder.Call(Context.Url);
+                            Process.Start(Context.Url);
                         }
                     }
                 } catch (Exception ex) {
@@ -63,7 +64,7 @@ namespace App.Holders
 
             internal void ShowToast() {
                 try {
-                    ToastDisplayHolder.Invoke(ToastManager, ToastTag);
+                    ToastManager.ShowNotification(ToastTag);
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this);
                     throw;
@@ -83,9 +84,9 @@ namespace App.Holders
 
             internal void OnAlertClicked(object sender, AlertClickEventArgs args) {
                 try {
-                    if ((object)SentinelUlster.Invoke(args) == (object)AlertInfo) {
+                    if ((object)args.Info == (object)AlertInfo) {
                         if (!SharedHolder003.Call(Context.Url)) {
-                            DefaultDockHolder.Call(Context.Url);
+                            Process.Start(Context.Url);
                         }
                     }
                 } catch (Exception ex) {
@@ -96,7 +97,7 @@ namespace App.Holders
 
             internal void ShowAlert() {
                 try {
-                    VersionHolder.Invoke(Alerter, FormProvider.Call(Context.Owner), AlertInfo);
+                    Alerter.Show(FormProvider.Call(Context.Owner), AlertInfo);
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this);
                     throw;

@@ -10,7 +10,7 @@ namespace App.Holders {
                     if (SentinelWicket.Invoke(e)) {
                         return;
                     }
-                    if ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab) {
+                    if ((object)Context.Control.SelectedTab == (object)Tab) {
                         if (Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
                             string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
@@ -37,13 +37,13 @@ throw;}
             }
             internal void OnBackstageItemSelected(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e) {
                 try {
-                    SentinelBasil.Invoke(Context.Control);
+                    Context.Control.BeginUpdate();
                     try {
-                        VisibilityHolder.Invoke(Context.FirstButton, ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab ? 1 : 0) == MessageIds.Get(7412));
-                        VisibilityHolder.Invoke(Context.SecondButton, ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab ? 1 : 0) == MessageIds.Get(7416));
+                        Context.FirstButton.Visible = ((object)Context.Control.SelectedTab == (object)Tab ? 1 : 0) == MessageIds.Get(7412);
+                        Context.SecondButton.Visible = ((object)Context.Control.SelectedTab == (object)Tab ? 1 : 0) == MessageIds.Get(7416);
                     }
                     finally {
-                        BufferHolder.Invoke(Context.Control);
+                        Context.Control.EndUpdate();
                     }
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
@@ -53,18 +53,18 @@ throw;}
                 DevExpress.XtraBars.Ribbon.ViewInfo.BackstageViewItemViewInfo itemInfo = default;
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    itemInfo = VortexHolder.Invoke(CedarHolder.Invoke(Context.Control), LocationHolder.Invoke(e));
+                    itemInfo = Context.Control.ViewInfo.GetItemInfoByPoint(e.Location);
                     if ((object)itemInfo == null) {
                         return;
                     }
-                    if ((object)ItemHolder.Invoke(itemInfo) == (object)Tab) {
-                        if ((object)ResultInstanceHolder.Invoke(Context.Control) != (object)Tab) {
+                    if ((object)itemInfo.Item == (object)Tab) {
+                        if ((object)Context.Control.SelectedTab != (object)Tab) {
                             Document.UpdateContent();
                         }
                     }
-                    if ((object)ResultInstanceHolder.Invoke(Context.Control) == (object)Tab) {
-                        if ((object)BackstageViewTabItemCast.AsBackstageViewTabItem(ItemHolder.Invoke(itemInfo)) != null) {
-                            if ((object)ItemHolder.Invoke(itemInfo) != (object)ResultInstanceHolder.Invoke(Context.Control)) {
+                    if ((object)Context.Control.SelectedTab == (object)Tab) {
+                        if ((object)(itemInfo.Item as DevExpress.XtraBars.Ribbon.BackstageViewTabItem) != null) {
+                            if ((object)itemInfo.Item != (object)Context.Control.SelectedTab) {
                                 if (Document.IsModified) {
                                     System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
                                     string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
@@ -81,7 +81,7 @@ throw;}
                                         }
                                     }
                                     else {
-                                        InstanceCache.Invoke(MouseArgsConverter.Resolve(e), MessageIds.Get(7444) != 0);
+                                        DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = MessageIds.Get(7444) != 0;
                                     }
                                 }
                             }
