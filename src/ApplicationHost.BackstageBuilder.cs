@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Ribbon;
 using Microsoft.VisualBasic.ApplicationServices;
 namespace App.Holders
@@ -85,7 +86,7 @@ namespace App.Holders
 				fourthButton.ShowCaption = ConstantTable.Get(580) != 0;
 				fourthButton.Caption = SentinelRaven.Apply(SecondaryStrings, StringTable.Get(2516));
 				fourthButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(584);
-				fourthButton.Glyph = EdgeCatalog.Create(DefaultCursorHolder.Create(StringTable.Get(2553), StringTable.Get(2672)), SentinelOrbit.Apply(TypeHolder.Create(WindowsUIViewTypeHandle.GetTypeHandle())));
+				fourthButton.Glyph = ResourceImageHelper.CreateImageFromResources(string.Concat(StringTable.Get(2553), StringTable.Get(2672)), typeof(WindowsUIView).Assembly);
 				fourthButton.GlyphLocation = (ItemLocation)ConstantTable.Get(588);
 				fourthButton.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(592);
 				fourthButton.ItemClick += new BackstageViewItemEventHandler(OnFourthButtonClick);
@@ -140,7 +141,7 @@ namespace App.Holders
 				lastButton.ShowCaption = ConstantTable.Get(656) != 0;
 				lastButton.Caption = DocumentManagerLocalizer.GetString((DocumentManagerStringId)ConstantTable.Get(660));
 				lastButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(664);
-				lastButton.Glyph = EdgeCatalog.Create(DefaultCursorHolder.Create(StringTable.Get(2553), StringTable.Get(2857)), SentinelOrbit.Apply(TypeHolder.Create(WindowsUIViewTypeHandle.GetTypeHandle())));
+				lastButton.Glyph = ResourceImageHelper.CreateImageFromResources(string.Concat(StringTable.Get(2553), StringTable.Get(2857)), typeof(WindowsUIView).Assembly);
 				lastButton.GlyphLocation = (ItemLocation)ConstantTable.Get(668);
 				lastButton.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(672);
 				lastButton.ItemClick += new BackstageViewItemEventHandler(OnLastButtonClick);

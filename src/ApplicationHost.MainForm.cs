@@ -315,19 +315,19 @@ namespace App.Holders
             }
             // If the outside closing handler has already decided the outcome, the per-document
             // checks are skipped.
-            if (SentinelWicket.Invoke(e))
+            if (e.Cancel)
             {
                 return;
             }
-            IEnumerable<BaseDocument> documents = (IEnumerable<BaseDocument>)SharedStateHolder058.Invoke(SlateHolder.Invoke(this.Coordinator));
-            IEnumerable<BaseDocument> floatingDocuments = (IEnumerable<BaseDocument>)WicketHolder.Invoke(SlateHolder.Invoke(this.Coordinator));
+            IEnumerable<BaseDocument> documents = (IEnumerable<BaseDocument>)this.Coordinator.View.Documents;
+            IEnumerable<BaseDocument> floatingDocuments = (IEnumerable<BaseDocument>)this.Coordinator.View.FloatDocuments;
             // Docked and floating documents are joined with Union, so a document in both lists is
             // checked only once. ToList takes a snapshot, so documents closing inside the loop do
             // not change the sequence being walked.
             foreach (BaseDocument document in documents.Union<BaseDocument>(floatingDocuments).Where<BaseDocument>(new Func<BaseDocument, bool>(DelegateCache.Predicates.CanCloseDocument)).ToList<BaseDocument>())
             {
-                SharedHolder109.Invoke(e, !InstanceHolder033.Invoke(ParserInstanceHolder.Invoke(document)) ? MessageIds.Get(1628) != 0 : (WrenHolder.Invoke(SharedHolder043.Invoke(SlateHolder.Invoke(this.Coordinator)), document) ? 1 : 0) == MessageIds.Get(1624));
-                if (SentinelWicket.Invoke(e))
+                e.Cancel = !document.Properties.CanClose() ? MessageIds.Get(1628) != 0 : (this.Coordinator.View.Controller.Close(document) ? 1 : 0) == MessageIds.Get(1624);
+                if (e.Cancel)
                 {
                     // Stops at the first document that leaves the close held back, so later
                     // documents are not asked.
@@ -351,11 +351,11 @@ namespace App.Holders
             OpenDocumentForm dialog = null;
             EventHandler<DocumentOpeningArgs> eventHandler3 = null;
             DocumentOpeningArgs e;
-            if (WindowsUIViewCast.AsWindowsUIView(SlateHolder.Invoke(this.Coordinator)) != null)
+            if ((this.Coordinator.View as WindowsUIView) != null)
             {
                 // Only for a WindowsUIView, a member found by reflection is called on the view
                 // before the dialog opens.
-                FilterHolder.Invoke(LevelCatalog.Call(TypeResolver.Call(WindowsUIViewTypeHandle.GetTypeHandle()), ResourceStrings.Get(3545), (BindingFlags)MessageIds.Get(1632)), SlateHolder.Invoke(this.Coordinator), ArgumentCache.Empty);
+                typeof(WindowsUIView).GetMethod(ResourceStrings.Get(3545), (BindingFlags)MessageIds.Get(1632)).Invoke(this.Coordinator.View, ArgumentCache.Empty);
             }
             dialog = new OpenDocumentForm(this);
             try

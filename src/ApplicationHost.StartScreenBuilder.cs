@@ -37,7 +37,7 @@ namespace App.Holders
             {
                 startState = new global::App.Holders.ApplicationHost.StartScreenState();
                 startState.Owner = this;
-                startState.Session = global::App.Holders.DeferredContextCast.AsDeferredContext(sender);
+                startState.Session = sender as ApplicationCoordinator;
                 // The values read here are overwritten a few lines later: dockingHost is replaced
                 // by a new DockingHost and pageGroup by a freshly created group. Only
                 // startState.Document keeps the value read from CurrentTupleHolder until the
@@ -48,8 +48,8 @@ namespace App.Holders
                 // A new DockingHost is created for this screen, so the actions and tiles below are
                 // added to this instance, not to the one read from SourceCatalog.
                 dockingHost = new global::DockingHost(this);
-                global::App.Holders.LabelInstanceHolder.Apply(args, dockingHost);
-                global::App.Holders.VerdeHolder.Apply(dockingHost, this.Title);
+                args.TileContainer = dockingHost;
+                dockingHost.Caption = this.Title;
                 global::System.Func<bool> firstPredicate;
                 // The enabled predicate is created once and cached in DelegateCache, so later
                 // builds reuse the same delegate instead of allocating a new one. The second and
@@ -63,43 +63,43 @@ namespace App.Holders
                 // The first action runs through startState, so its handler sees the Owner, Session
                 // and Document captured for this build. The other two actions call methods on the
                 // host directly.
-                firstAction = global::App.Holders.DefaultBoundsHolder.Create(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
-                global::App.Holders.ButtonInstanceHolder.Apply(firstAction, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2765)));
-                global::App.Holders.ActionTypeHolder.Apply(firstAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(744))));
-                global::App.Holders.ActionEdgeHolder.Apply(firstAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(748))));
-                global::App.Holders.PrinterHolder.Apply(firstAction, global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2824))));
-                global::App.Holders.SharedHolder112.Apply(firstAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752))));
+                firstAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
+                firstAction.Caption = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2765));
+                firstAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(744)));
+                firstAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(748)));
+                firstAction.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2824)));
+                firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
                 // they are appended to the collection returned by GridCatalog. The returned flags
                 // are not checked.
-                bool firstAdded = global::App.Holders.ActionCollectionHolder.Apply(global::App.Holders.GridCatalog.Apply(dockingHost), firstAction);
-                secondAction = global::App.Holders.DefaultBoundsHolder.Create(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
-                global::App.Holders.ButtonInstanceHolder.Apply(secondAction, global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2456)));
-                global::App.Holders.ActionTypeHolder.Apply(secondAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(756))));
-                global::App.Holders.ActionEdgeHolder.Apply(secondAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(760))));
-                global::App.Holders.PrinterHolder.Apply(secondAction, global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.IconResources, global::App.Holders.StringTable.Get(2499))));
-                global::App.Holders.SharedHolder112.Apply(secondAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(764))));
-                bool secondAdded = global::App.Holders.ActionCollectionHolder.Apply(global::App.Holders.GridCatalog.Apply(dockingHost), secondAction);
-                thirdAction = global::App.Holders.DefaultBoundsHolder.Create(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
-                global::App.Holders.ButtonInstanceHolder.Apply(thirdAction, global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2516)));
-                global::App.Holders.ActionTypeHolder.Apply(thirdAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(768))));
-                global::App.Holders.ActionEdgeHolder.Apply(thirdAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(772))));
+                bool firstAdded = dockingHost.Actions.Add(firstAction);
+                secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
+                secondAction.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2456));
+                secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(756)));
+                secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(760)));
+                secondAction.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.IconResources, global::App.Holders.StringTable.Get(2499)));
+                secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(764)));
+                bool secondAdded = dockingHost.Actions.Add(secondAction);
+                thirdAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
+                thirdAction.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2516));
+                thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(768)));
+                thirdAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(772)));
                 // Unlike the other two actions, the third action's image is not read from a
                 // resource set; it is built from two string table entries and the WindowsUIView
                 // type handle.
-                global::App.Holders.PrinterHolder.Apply(thirdAction, global::App.Holders.EdgeCatalog.Create(global::App.Holders.DefaultCursorHolder.Create(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), global::App.Holders.SentinelOrbit.Apply(global::App.Holders.TypeHandleHolder.Create(global::App.Holders.WindowsUIViewTypeHandle.GetTypeHandle()))));
-                global::App.Holders.SharedHolder112.Apply(thirdAction, ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(776))));
-                bool thirdAdded = global::App.Holders.ActionCollectionHolder.Apply(global::App.Holders.GridCatalog.Apply(dockingHost), thirdAction);
+                thirdAction.Image = DevExpress.Utils.ResourceImageHelper.CreateImageFromResources(string.Concat(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), typeof(DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Assembly);
+                thirdAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(776)));
+                bool thirdAdded = dockingHost.Actions.Add(thirdAction);
                 // The first tile is held only in a local, while the second is held in tileState
                 // because the StateChanged handler needs to reach it after this method returns.
-                firstTile = global::App.Holders.SentinelKoala.Create();
-                global::App.Holders.PipeInstanceHolder.Apply(firstTile, "");
-                global::App.Holders.ProxyInstanceHolder.Apply(firstTile, global::App.Holders.ObjectHolder060.Payload);
-                global::App.Holders.InstanceHolder136.Apply(firstTile, new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(780)));
-                global::App.Holders.TileFlagHolder.Apply(firstTile, (global::App.Holders.IntTable.Get(784) != 0));
-                global::App.Holders.LodgeHolder.Apply(global::App.Holders.NookHolder.Apply(firstTile), new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788)))));
-                global::App.Holders.ShadowHolder.Apply(global::App.Holders.NookHolder.Apply(firstTile), ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(792))));
-                global::App.Holders.ProgressInstanceHolder.Apply(global::App.Holders.NookHolder.Apply(firstTile), ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(796))));
+                firstTile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
+                firstTile.Group = "";
+                firstTile.Tag = global::App.Holders.ObjectHolder060.Payload;
+                firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(780));
+                firstTile.Visible = (global::App.Holders.IntTable.Get(784) != 0);
+                firstTile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788))));
+                firstTile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(792)));
+                firstTile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(796)));
                 // Colour choice, repeated for back and fore colour on both tiles: the theme colour
                 // is applied when PoolCatalog accepts it; otherwise the fallback colour is tried
                 // under the same check. When neither passes, the tile appearance keeps its
@@ -108,131 +108,131 @@ namespace App.Holders
                 color = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
                 // color is passed by ref, so PoolCatalog may change it; the apply calls below do
                 // not use color, so such a change does not reach the tile.
-                if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                if ((color.ToArgb() != 0))
                 {
-                    global::App.Holders.AppearanceColorHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(firstTile)), global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme)));
+                    firstTile.Appearances.Normal.BackColor = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
                 }
                 else
                 {
                     color = this.FallbackBackColor;
-                    if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                    if ((color.ToArgb() != 0))
                     {
-                        global::App.Holders.AppearanceColorHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(firstTile)), this.FallbackBackColor);
+                        firstTile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
                 color = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
-                if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                if ((color.ToArgb() != 0))
                 {
-                    global::App.Holders.OnyxHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(firstTile)), global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme)));
+                    firstTile.Appearances.Normal.ForeColor = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
                 }
                 else
                 {
                     color = this.FallbackForeColor;
-                    if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                    if ((color.ToArgb() != 0))
                     {
-                        global::App.Holders.OnyxHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(firstTile)), this.FallbackForeColor);
+                        firstTile.Appearances.Normal.ForeColor = this.FallbackForeColor;
                     }
                 }
-                firstImageElement = global::App.Holders.SharedHolder127.Create();
-                global::App.Holders.SharedHolder046.Apply(firstImageElement, global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2447))));
-                global::App.Holders.DialogInstanceHolder.Apply(firstImageElement, ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(800))));
-                global::App.Holders.SharedHolder078.Apply(firstImageElement, ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(804))));
-                global::App.Holders.ElementOffsetHolder.Apply(firstImageElement, new global::System.Drawing.Point(global::App.Holders.IntTable.Get(808), global::App.Holders.IntTable.Get(812)));
+                firstImageElement = new DevExpress.XtraEditors.TileItemElement();
+                firstImageElement.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2447)));
+                firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(800)));
+                firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(804)));
+                firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(808), global::App.Holders.IntTable.Get(812));
                 // Elements are added image first, then text; the returned indexes are not used
                 // further.
-                int firstImageIndex = global::App.Holders.ElementCollectionHolder.Apply(global::App.Holders.SearchHolder.Apply(firstTile), firstImageElement);
-                firstTextElement = global::App.Holders.SharedHolder127.Create();
-                global::App.Holders.LedgerHolder.Apply(firstTextElement, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2394)));
-                global::App.Holders.StackInstanceHolder.Apply(firstTextElement, ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816))));
-                int firstTextIndex = global::App.Holders.ElementCollectionHolder.Apply(global::App.Holders.SearchHolder.Apply(firstTile), firstTextElement);
-                global::App.Holders.StepHolder.Apply(firstTile, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick));
+                int firstImageIndex = firstTile.Elements.Add(firstImageElement);
+                firstTextElement = new DevExpress.XtraEditors.TileItemElement();
+                firstTextElement.Text = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2394));
+                firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816)));
+                int firstTextIndex = firstTile.Elements.Add(firstTextElement);
+                firstTile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick);
                 // Tiles are added to the collection from UpdraftHolder with a position taken from
                 // the int table; the first tile is added before the second tile is created.
-                bool firstTileAdded = global::App.Holders.SharedStateHolder018.Apply(global::App.Holders.UpdraftHolder.Apply(dockingHost), global::App.Holders.IntTable.Get(820), firstTile);
+                bool firstTileAdded = dockingHost.Items.Insert(global::App.Holders.IntTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();
                 tileState.Presenter = startState;
-                tileState.Tile = global::App.Holders.SentinelKoala.Create();
+                tileState.Tile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 // The second tile gets empty strings for both values set here, where the first
                 // tile got a shared payload object for its second value.
-                global::App.Holders.PipeInstanceHolder.Apply(tileState.Tile, "");
-                global::App.Holders.ProxyInstanceHolder.Apply(tileState.Tile, "");
-                global::App.Holders.InstanceHolder136.Apply(tileState.Tile, new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(824)));
-                global::App.Holders.TileFlagHolder.Apply(tileState.Tile, (global::App.Holders.IntTable.Get(828) != 0));
-                global::App.Holders.LodgeHolder.Apply(global::App.Holders.NookHolder.Apply(tileState.Tile), new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832)))));
-                global::App.Holders.ShadowHolder.Apply(global::App.Holders.NookHolder.Apply(tileState.Tile), ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836))));
-                global::App.Holders.ProgressInstanceHolder.Apply(global::App.Holders.NookHolder.Apply(tileState.Tile), ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840))));
+                tileState.Tile.Group = "";
+                tileState.Tile.Tag = "";
+                tileState.Tile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(824));
+                tileState.Tile.Visible = (global::App.Holders.IntTable.Get(828) != 0);
+                tileState.Tile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832))));
+                tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836)));
+                tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840)));
                 color = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
-                if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                if ((color.ToArgb() != 0))
                 {
-                    global::App.Holders.AppearanceColorHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(tileState.Tile)), global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme)));
+                    tileState.Tile.Appearances.Normal.BackColor = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
                 }
                 else
                 {
                     color = this.FallbackBackColor;
-                    if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                    if ((color.ToArgb() != 0))
                     {
-                        global::App.Holders.AppearanceColorHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(tileState.Tile)), this.FallbackBackColor);
+                        tileState.Tile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
                 color = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
-                if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                if ((color.ToArgb() != 0))
                 {
-                    global::App.Holders.OnyxHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(tileState.Tile)), global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme)));
+                    tileState.Tile.Appearances.Normal.ForeColor = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
                 }
                 else
                 {
                     color = this.FallbackForeColor;
-                    if ((global::App.Holders.PoolCatalog.Create(ref color) != 0))
+                    if ((color.ToArgb() != 0))
                     {
-                        global::App.Holders.OnyxHolder.Apply(global::App.Holders.RegionHolder.Apply(global::App.Holders.TileAppearanceHolder.Apply(tileState.Tile)), this.FallbackForeColor);
+                        tileState.Tile.Appearances.Normal.ForeColor = this.FallbackForeColor;
                     }
                 }
-                secondImageElement = global::App.Holders.SharedHolder127.Create();
-                global::App.Holders.SharedHolder046.Apply(secondImageElement, global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2381))));
-                global::App.Holders.DialogInstanceHolder.Apply(secondImageElement, ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(844))));
-                global::App.Holders.SharedHolder078.Apply(secondImageElement, ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(848))));
-                global::App.Holders.ElementOffsetHolder.Apply(secondImageElement, new global::System.Drawing.Point(global::App.Holders.IntTable.Get(852), global::App.Holders.IntTable.Get(856)));
-                int secondImageIndex = global::App.Holders.ElementCollectionHolder.Apply(global::App.Holders.SearchHolder.Apply(tileState.Tile), secondImageElement);
-                secondTextElement = global::App.Holders.SharedHolder127.Create();
-                global::App.Holders.LedgerHolder.Apply(secondTextElement, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2326)));
-                global::App.Holders.StackInstanceHolder.Apply(secondTextElement, ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(860))));
-                int secondTextIndex = global::App.Holders.ElementCollectionHolder.Apply(global::App.Holders.SearchHolder.Apply(tileState.Tile), secondTextElement);
+                secondImageElement = new DevExpress.XtraEditors.TileItemElement();
+                secondImageElement.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2381)));
+                secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(844)));
+                secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(848)));
+                secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(852), global::App.Holders.IntTable.Get(856));
+                int secondImageIndex = tileState.Tile.Elements.Add(secondImageElement);
+                secondTextElement = new DevExpress.XtraEditors.TileItemElement();
+                secondTextElement.Text = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2326));
+                secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(860)));
+                int secondTextIndex = tileState.Tile.Elements.Add(secondTextElement);
                 // Subscribing to the host's StateChanged keeps tileState, and through it
                 // startState, alive for as long as this host lives. Each call of this method adds
                 // another subscription.
                 this.StateChanged += new global::System.EventHandler(tileState.SyncTileChecked);
-                global::App.Holders.StepHolder.Apply(tileState.Tile, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnSecondTileClick));
-                bool secondTileAdded = global::App.Holders.SharedStateHolder018.Apply(global::App.Holders.UpdraftHolder.Apply(dockingHost), global::App.Holders.IntTable.Get(864), tileState.Tile);
+                tileState.Tile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnSecondTileClick);
+                bool secondTileAdded = dockingHost.Items.Insert(global::App.Holders.IntTable.Get(864), tileState.Tile);
                 // The page group read at the start is replaced here; only this new group is given
                 // a caption and handed to args.
-                pageGroup = global::App.Holders.PageGroupFactory.Create();
-                global::App.Holders.VerdeHolder.Apply(pageGroup, global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2866)));
-                global::App.Holders.SharedStateHolder127.Apply(args, pageGroup);
+                pageGroup = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
+                pageGroup.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2866));
+                args.PageGroup = pageGroup;
                 containerState = new global::App.Holders.ApplicationHost.ContainerState();
                 containerState.Presenter = startState;
                 // The container replaces the one read from CurrentTupleHolder, and it is stored on
                 // startState so the first action and the container event handler work on this
                 // container.
                 containerState.Presenter.Document = new global::App.Holders.ContentDocument(this, dockingHost);
-                global::App.Holders.ContainerManagerHolder.Apply(containerState.Presenter.Document, dockingHost);
-                global::App.Holders.VerdeHolder.Apply(containerState.Presenter.Document, global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2931)));
+                containerState.Presenter.Document.Parent = dockingHost;
+                containerState.Presenter.Document.Caption = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2931));
                 // The view is obtained from the context captured from sender; if the cast fails
                 // the handlers below are attached to a null view, and the outcome depends on the
                 // holder's null handling.
-                containerState.View = global::App.Holders.WindowsUIViewCast.AsWindowsUIView(global::App.Holders.SlateHolder.Apply(containerState.Presenter.Session));
-                global::App.Holders.SharedHolder092.Apply(containerState.View, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(containerState.Presenter.OnContentActivated));
+                containerState.View = containerState.Presenter.Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView;
+                containerState.View.ContentContainerActivated += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(containerState.Presenter.OnContentActivated);
                 // formClosingHandler and the back button are routed through containerState, which
                 // reaches the same startState as the tiles and actions.
                 this.formClosingHandler += new global::System.EventHandler<global::System.Windows.Forms.FormClosingEventArgs>(containerState.OnViewFormClosing);
-                global::App.Holders.IconHolder2.Apply(containerState.View, new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventHandler(containerState.OnBackButtonClick));
+                containerState.View.BackButtonClick += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventHandler(containerState.OnBackButtonClick);
                 global::HandlerTargetOneArgs target = default(global::HandlerTargetOneArgs);
                 target = args;
                 global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[] containers = default(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[]);
                 // A one-slot style array is built with sizes and index from the int table, and
                 // only the start container is placed in it before the range is handed to args.
-                containers = global::App.Holders.BaseContentContainerArrayFactory.NewArray(global::App.Holders.IntTable.Get(868));
+                containers = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.IntTable.Get(868)];
                 containers[global::App.Holders.IntTable.Get(872)] = containerState.Presenter.Document;
-                global::App.Holders.ContainerRangeHolder.Apply(target, containers);
+                target.Containers = containers;
             }
             catch (global::System.Exception ex)
             {

@@ -7,7 +7,7 @@ namespace App.Holders {
             internal void OnFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    if (SentinelWicket.Invoke(e)) {
+                    if (e.Cancel) {
                         return;
                     }
                     if ((object)Context.Control.SelectedTab == (object)Tab) {
@@ -15,11 +15,11 @@ namespace App.Holders {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
                             string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7384));
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7384)];
                             commands[MessageIds.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
                             commands[MessageIds.Get(7392)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
                             commands[MessageIds.Get(7396)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
-                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
                             if ((int)result != MessageIds.Get(7400)) {
                                 if ((int)result == MessageIds.Get(7404)) {
                                     Document.Save();
@@ -27,7 +27,7 @@ namespace App.Holders {
                                 }
                             }
                             else {
-                                SharedHolder109.Invoke(e, MessageIds.Get(7408) != 0);
+                                e.Cancel = MessageIds.Get(7408) != 0;
                             }
                         }
                     }
@@ -69,11 +69,11 @@ throw;}
                                     System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
                                     string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                                     string text = string.Empty;
-                                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7420));
+                                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7420)];
                                     commands[MessageIds.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
                                     commands[MessageIds.Get(7428)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
                                     commands[MessageIds.Get(7432)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
-                                    result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                                    result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
                                     if ((int)result != MessageIds.Get(7436)) {
                                         if ((int)result == MessageIds.Get(7440)) {
                                             Document.Save();
@@ -98,14 +98,14 @@ throw;}
             public ApplicationHost Owner;
             internal void ApplyDocumentState() {
                 try {
-                    bool activated = InstanceHolder105.Invoke(InstanceHolder060.Invoke(WindowsUIViewCast.AsWindowsUIView(SlateHolder.Invoke(Session))), Document);
+                    bool activated = (Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Controller.Activate(Document);
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
 throw;}
             }
             internal void OnContentActivated(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventArgs e) {
                 try {
-                    if ((object)PluginInstanceHolder.Invoke(e) == (object)Document) {
+                    if ((object)e.ContentContainer == (object)Document) {
                         Document.UpdateContent();
                     }
                 }
@@ -126,7 +126,7 @@ throw;}
                     else {
                         isChecked = MessageIds.Get(7452) != 0;
                     }
-                    LimestoneHolder.Invoke(tile, new System.Nullable<bool>(isChecked));
+                    tile.Checked = new System.Nullable<bool>(isChecked);
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
@@ -138,16 +138,16 @@ throw;}
             internal void OnViewFormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    if (!SentinelWicket.Invoke(e)) {
-                        if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document && Presenter.Document.IsModified) {
+                    if (!e.Cancel) {
+                        if ((object)View.ActiveContentContainer == (object)Presenter.Document && Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
                             string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7456));
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7456)];
                             commands[MessageIds.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
                             commands[MessageIds.Get(7464)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
                             commands[MessageIds.Get(7468)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
-                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
                             if ((int)result != MessageIds.Get(7472)) {
                                 if ((int)result == MessageIds.Get(7476)) {
                                     Presenter.Document.Save();
@@ -155,7 +155,7 @@ throw;}
                                 }
                             }
                             else {
-                                SharedHolder109.Invoke(e, MessageIds.Get(7480) != 0);
+                                e.Cancel = MessageIds.Get(7480) != 0;
                             }
                         }
                     }
@@ -167,16 +167,16 @@ throw;}
             internal void OnBackButtonClick(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventArgs e) {
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    if ((object)SharedStateHolder086.Invoke(View) == (object)Presenter.Document) {
+                    if ((object)View.ActiveContentContainer == (object)Presenter.Document) {
                         if (Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
                             string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = FlyoutCommandArrayFactory.NewArray(MessageIds.Get(7484));
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7484)];
                             commands[MessageIds.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
                             commands[MessageIds.Get(7492)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
                             commands[MessageIds.Get(7496)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
-                            result = FlyoutDialogProxy.Show(owner, caption, text, commands);
+                            result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
                             if ((int)result != MessageIds.Get(7500)) {
                                 if ((int)result == MessageIds.Get(7504)) {
                                     Presenter.Document.Save();
@@ -184,7 +184,7 @@ throw;}
                                 }
                             }
                             else {
-                                SharedStateHolder087.Invoke(e, MessageIds.Get(7508) != 0);
+                                e.Cancel = MessageIds.Get(7508) != 0;
                             }
                         }
                     }
@@ -199,7 +199,7 @@ throw;}
             public static System.Func<bool> SecondActionEnabled;
             public static System.Func<bool> ThirdActionEnabled;
             public static System.Func<DevExpress.XtraBars.Docking2010.Views.BaseDocument, bool> DocumentPredicate;
-            public static readonly ApplicationHost.DelegateCache Predicates = ParserCatalog.Resolve();
+            public static readonly ApplicationHost.DelegateCache Predicates = new DelegateCache();
             internal bool IsFirstActionEnabled() {
                 try {
                     return MessageIds.Get(7512) != 0;
@@ -223,7 +223,7 @@ throw;}
             }
             internal bool CanCloseDocument(DevExpress.XtraBars.Docking2010.Views.BaseDocument document) {
                 try {
-                    return InstanceHolder033.Invoke(ParserInstanceHolder.Invoke(document));
+                    return document.Properties.CanClose();
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportFaultWithArgument(ex, this, document);
 throw;}
