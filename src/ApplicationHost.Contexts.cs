@@ -16,7 +16,7 @@ namespace App.Holders
 
             internal void OnSecondColorChanged(object sender, EventArgs args) {
                 try {
-                    DefaultRouteHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(SecondColorEditor));
+                    Settings.Current.Theme.SecondaryColor = SecondColorEditor.Color;
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this, sender, args);
                     throw;
@@ -26,16 +26,16 @@ namespace App.Holders
             internal void OnTargetChanged(object sender, EventArgs args) {
                 try {
                     if ((object)ToggleEditor != null) {
-                        SharedStateHolder108.Invoke(ToggleEditor, ToggleStateHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                        ToggleEditor.IsOn = Settings.Current.Theme.TimeoutEnabled;
                     }
                     if ((object)TimeEditor != null) {
-                        TimeSpanValueHolder.Invoke(TimeEditor, SharedStateHolder104.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                        TimeEditor.TimeSpan = Settings.Current.Theme.Timeout;
                     }
                     if ((object)FirstColorEditor != null) {
-                        InstanceHolder123.Invoke(FirstColorEditor, SentinelJade.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                        FirstColorEditor.Color = Settings.Current.Theme.PrimaryColor;
                     }
                     if ((object)SecondColorEditor != null) {
-                        InstanceHolder123.Invoke(SecondColorEditor, LarchHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current)));
+                        SecondColorEditor.Color = Settings.Current.Theme.SecondaryColor;
                     }
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this, sender, args);

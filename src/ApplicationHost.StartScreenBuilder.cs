@@ -105,12 +105,12 @@ namespace App.Holders
                 // under the same check. When neither passes, the tile appearance keeps its
                 // default. The theme colour is read again for the apply call rather than taken
                 // from color.
-                color = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                color = this.Theme.Theme.SecondaryColor;
                 // color is passed by ref, so PoolCatalog may change it; the apply calls below do
                 // not use color, so such a change does not reach the tile.
                 if ((color.ToArgb() != 0))
                 {
-                    firstTile.Appearances.Normal.BackColor = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                    firstTile.Appearances.Normal.BackColor = this.Theme.Theme.SecondaryColor;
                 }
                 else
                 {
@@ -120,10 +120,10 @@ namespace App.Holders
                         firstTile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
-                color = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                color = this.Theme.Theme.PrimaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    firstTile.Appearances.Normal.ForeColor = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                    firstTile.Appearances.Normal.ForeColor = this.Theme.Theme.PrimaryColor;
                 }
                 else
                 {
@@ -161,10 +161,10 @@ namespace App.Holders
                 tileState.Tile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832))));
                 tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836)));
                 tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840)));
-                color = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                color = this.Theme.Theme.SecondaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    tileState.Tile.Appearances.Normal.BackColor = global::App.Holders.LarchHolder.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                    tileState.Tile.Appearances.Normal.BackColor = this.Theme.Theme.SecondaryColor;
                 }
                 else
                 {
@@ -174,10 +174,10 @@ namespace App.Holders
                         tileState.Tile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
-                color = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                color = this.Theme.Theme.PrimaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    tileState.Tile.Appearances.Normal.ForeColor = global::App.Holders.SentinelJade.Apply(global::App.Holders.SharedStateHolder044.Apply(this.Theme));
+                    tileState.Tile.Appearances.Normal.ForeColor = this.Theme.Theme.PrimaryColor;
                 }
                 else
                 {

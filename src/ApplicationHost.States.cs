@@ -239,23 +239,23 @@ throw;}
             internal void OnToggleChanged(object sender, System.EventArgs e) {
                 try {
                     if ((object)TimeEditor != null) {
-                        EnabledHolder.Invoke(TimeEditor, WeightHolder.Invoke(ToggleEditor));
+                        TimeEditor.Enabled = ToggleEditor.IsOn;
                     }
-                    WrapperInstanceHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), WeightHolder.Invoke(ToggleEditor));
+                    Settings.Current.Theme.TimeoutEnabled = ToggleEditor.IsOn;
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
             }
             internal void OnTimeChanged(object sender, System.EventArgs e) {
                 try {
-                    TimeoutHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), InstanceHolder113.Invoke(TimeEditor));
+                    Settings.Current.Theme.Timeout = TimeEditor.TimeSpan;
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
             }
             internal void OnFirstColorChanged(object sender, System.EventArgs e) {
                 try {
-                    ColorHolder.Invoke(SharedStateHolder044.Invoke(Settings.Current), StrideHolder.Invoke(FirstColorEditor));
+                    Settings.Current.Theme.PrimaryColor = FirstColorEditor.Color;
                 }
                 catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
 throw;}
