@@ -52,7 +52,7 @@ namespace App.Holders
             internal void OnToastClicked(object sender, ToastNotificationEventArgs args) {
                 try {
                     if (args.NotificationID == ToastTag) {
-                        if (!SharedHolder003.Call(Context.Url)) {
+                        if (!string.IsNullOrEmpty(Context.Url)) {
                             Process.Start(Context.Url);
                         }
                     }
@@ -85,7 +85,7 @@ namespace App.Holders
             internal void OnAlertClicked(object sender, AlertClickEventArgs args) {
                 try {
                     if ((object)args.Info == (object)AlertInfo) {
-                        if (!SharedHolder003.Call(Context.Url)) {
+                        if (!string.IsNullOrEmpty(Context.Url)) {
                             Process.Start(Context.Url);
                         }
                     }
@@ -97,7 +97,7 @@ namespace App.Holders
 
             internal void ShowAlert() {
                 try {
-                    Alerter.Show(FormProvider.Call(Context.Owner), AlertInfo);
+                    Alerter.Show(Context.Owner.MainForm, AlertInfo);
                 } catch (Exception ex) {
                     ExceptionReporter.Report(ex, this);
                     throw;

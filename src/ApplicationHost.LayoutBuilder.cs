@@ -51,7 +51,7 @@ namespace App.Holders
 					state.ToggleEditor.Toggled += new System.EventHandler(state.OnToggleChanged);
 					toggleItem = optionsGroup.AddItem();
 					toggleItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(988), (System.Drawing.FontStyle)ConstantTable.GetInt32(992), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(996), (byte)ConstantTable.GetInt32(1000));
-					toggleItem.Text = SentinelRaven.Invoke(LocalizedResources, StringTable.GetString(3039));
+					toggleItem.Text = LocalizedResources.GetString(StringTable.GetString(3039));
 					toggleItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1004);
 					toggleItem.ControlAlignment = (System.Drawing.ContentAlignment)ConstantTable.GetInt32(1008);
 					toggleItem.FillControlToClientArea = 0 != ConstantTable.GetInt32(1012);
@@ -92,12 +92,12 @@ namespace App.Holders
 							// check keeps the finally block from throwing over the original
 							// exception.
 							if (firstProvider != null) {
-								ListHolder.Invoke(firstProvider);
+								firstProvider.Dispose();
 							}
 						}
 					} finally {
 						if (firstWriter != null) {
-							ListHolder.Invoke(firstWriter);
+							firstWriter.Dispose();
 						}
 					}
 
@@ -111,12 +111,12 @@ namespace App.Holders
 							secondText = secondWriter.ToString();
 						} finally {
 							if (secondProvider != null) {
-								ListHolder.Invoke(secondProvider);
+								secondProvider.Dispose();
 							}
 						}
 					} finally {
 						if (secondWriter != null) {
-							ListHolder.Invoke(secondWriter);
+							secondWriter.Dispose();
 						}
 					}
 
@@ -135,7 +135,7 @@ namespace App.Holders
 					// anchor.
 					DevExpress.XtraLayout.LayoutControlItem timeItem = optionsGroup.AddItem(toggleItem, (DevExpress.XtraLayout.Utils.InsertType)ConstantTable.GetInt32(1084));
 					timeItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1088), (System.Drawing.FontStyle)ConstantTable.GetInt32(1092), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1096), (byte)ConstantTable.GetInt32(1100));
-					timeItem.Text = SentinelRaven.Invoke(LocalizedResources, StringTable.GetString(3166));
+					timeItem.Text = LocalizedResources.GetString(StringTable.GetString(3166));
 					timeItem.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeItem)ConstantTable.GetInt32(1104);
 					timeItem.Control = state.TimeEditor;
 					timeItem.FillControlToClientArea = 0 != ConstantTable.GetInt32(1108);
@@ -183,7 +183,7 @@ namespace App.Holders
 				state.FirstColorEditor.EditValueChanged += new System.EventHandler(state.OnFirstColorChanged);
 				DevExpress.XtraLayout.LayoutControlItem firstColorItem = colorGroup.AddItem();
 				firstColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1272), (System.Drawing.FontStyle)ConstantTable.GetInt32(1276), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1280), (byte)ConstantTable.GetInt32(1284));
-				firstColorItem.Text = SentinelRaven.Invoke(LocalizedResources, StringTable.GetString(3229));
+				firstColorItem.Text = LocalizedResources.GetString(StringTable.GetString(3229));
 				firstColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1288);
 				firstColorItem.Control = state.FirstColorEditor;
 				// The second picker repeats the first picker's setup, each step reading its own
@@ -218,7 +218,7 @@ namespace App.Holders
 				state.SecondColorEditor.EditValueChanged += new System.EventHandler(state.OnSecondColorChanged);
 				DevExpress.XtraLayout.LayoutControlItem secondColorItem = colorGroup.AddItem();
 				secondColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1412), (System.Drawing.FontStyle)ConstantTable.GetInt32(1416), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1420), (byte)ConstantTable.GetInt32(1424));
-				secondColorItem.Text = SentinelRaven.Invoke(LocalizedResources, StringTable.GetString(3288));
+				secondColorItem.Text = LocalizedResources.GetString(StringTable.GetString(3288));
 				secondColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1428);
 				secondColorItem.Control = state.SecondColorEditor;
 				// The target events are subscribed last. Their handlers can only fire once every
@@ -230,7 +230,7 @@ namespace App.Holders
 				// Everything the method touched is recorded before rethrowing, so the report shows
 				// how far the build got. Locals not yet reached are still null. The time-section
 				// entries stay null when IsTimeEnabled was false.
-				object[] values = ObjectArrayFactory.NewArray(ConstantTable.GetInt32(1432));
+				object[] values = new object[ConstantTable.GetInt32(1432)];
 				values[ConstantTable.GetInt32(1436)] = this;
 				values[ConstantTable.GetInt32(1440)] = sender;
 				values[ConstantTable.GetInt32(1444)] = notice;

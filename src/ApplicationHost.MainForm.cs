@@ -135,7 +135,7 @@ namespace App.Holders
                 string format = ResourceStrings.Get(3453);
                 // The array size and each slot index come from MessageIds. They must match the
                 // placeholders in the format string.
-                object[] values = ObjectArrayFactory.NewArray(MessageIds.Get(1600));
+                object[] values = new object[MessageIds.Get(1600)];
                 values[MessageIds.Get(1604)] = version.Major;
                 values[MessageIds.Get(1608)] = version.Minor;
                 values[MessageIds.Get(1612)] = timestamp.ToShortDateString();
@@ -153,7 +153,7 @@ namespace App.Holders
                 string projectName = this.LogFilePath;
                 string suffix;
                 // When the check on DataDirectory passes, the title gets no directory suffix.
-                if (SharedHolder003.Call(this.DataDirectory))
+                if (string.IsNullOrEmpty(this.DataDirectory))
                 {
                     suffix = string.Empty;
                 }
@@ -172,7 +172,7 @@ namespace App.Holders
                 string prefix = ResourceStrings.Get(3526);
                 string projectName = this.LogFilePath;
                 string suffix;
-                if (SharedHolder003.Call(this.DataDirectory))
+                if (string.IsNullOrEmpty(this.DataDirectory))
                 {
                     suffix = string.Empty;
                 }
@@ -181,7 +181,7 @@ namespace App.Holders
                     suffix = string.Format(ResourceStrings.Get(3523), this.DataDirectory);
                 }
                 string configSuffix;
-                if (SharedHolder003.Call(this.ConfigFileName))
+                if (string.IsNullOrEmpty(this.ConfigFileName))
                 {
                     configSuffix = string.Empty;
                 }
@@ -212,14 +212,14 @@ namespace App.Holders
             }
             // The form is handed to the host before any form events are subscribed.
             host.MainForm = (Form)mainForm;
-            FormProvider.Call(this).Load += new EventHandler(this.HandleViewCreated);
-            FormProvider.Call(this).Activated += new EventHandler(this.HandleDocumentActivated);
-            FormProvider.Call(this).FormClosing += new FormClosingEventHandler(this.HandleClosing);
-            FormProvider.Call(this).FormClosed += new FormClosedEventHandler(this.HandleClosed);
+            this.MainForm.Load += new EventHandler(this.HandleViewCreated);
+            this.MainForm.Activated += new EventHandler(this.HandleDocumentActivated);
+            this.MainForm.FormClosing += new FormClosingEventHandler(this.HandleClosing);
+            this.MainForm.FormClosed += new FormClosedEventHandler(this.HandleClosed);
             // Updates are batched while the coordinator is built and startup events run. The
             // finally block ends the batch and refreshes the form even if construction or a
             // subscriber throws, so the form is never left mid-update.
-            FormProvider.Call(this).SuspendLayout();
+            this.MainForm.SuspendLayout();
             try
             {
                 // The coordinator is created only after the main form exists and its events are
@@ -248,12 +248,12 @@ namespace App.Holders
             }
             finally
             {
-                FormProvider.Call(this).ResumeLayout();
-                FormProvider.Call(this).Refresh();
+                this.MainForm.ResumeLayout();
+                this.MainForm.Refresh();
             }
             // The update check runs only when both the UpdateUrl test and the setting pass. It is
             // handed over as a WaitCallback rather than called inline.
-            if (!SharedHolder003.Call(this.UpdateCheckUrl))
+            if (!string.IsNullOrEmpty(this.UpdateCheckUrl))
             {
                 if (this.Settings.CheckForUpdates)
                 {
@@ -373,7 +373,7 @@ namespace App.Holders
                 }
                 // LastFolder is passed together with a resource string as the fallback for the
                 // dialog.
-                DialogPresenter.Show(FormProvider.Call(this), dialog, SentinelRaven.Invoke(this.LastFolder, ResourceStrings.Get(3588)), string.Empty);
+                DialogPresenter.Show(this.MainForm, dialog, string.Concat(this.LastFolder, ResourceStrings.Get(3588)), string.Empty);
             }
             finally
             {
@@ -381,7 +381,7 @@ namespace App.Holders
                 // it throws.
                 if (dialog != null)
                 {
-                    ListHolder.Invoke(dialog);
+                    dialog.Dispose();
                 }
             }
         }

@@ -50,7 +50,7 @@ namespace App.Holders
                     FileDialogue.Multiselect = MessageIds.GetValue(1548) != 0;
                     FileDialogue.CheckFileExists = MessageIds.GetValue(1552) != 0;
                     FileDialogue.CheckPathExists = MessageIds.GetValue(1556) != 0;
-                    FileDialogue.InitialDirectory = SharedHolder003.Invoke(DialogPath) ? ResourceStrings.GetString(3354) : DialogPath;
+                    FileDialogue.InitialDirectory = string.IsNullOrEmpty(DialogPath) ? ResourceStrings.GetString(3354) : DialogPath;
                     FileDialogue.FilterIndex = MessageIds.GetValue(1560);
                     FileDialogue.RestoreDirectory = MessageIds.GetValue(1564) != 0;
                     FileDialogue.ValidateNames = MessageIds.GetValue(1568) != 0;
@@ -64,16 +64,16 @@ namespace App.Holders
                 {
                     if (FileDialogue != null)
                     {
-                        ListHolder.Invoke(FileDialogue);
+                        FileDialogue.Dispose();
                     }
                 }
             }
-            if (args == null || StringArrayLength.GetLength(args) == 0)
+            if (args == null || args.Length == 0)
             {
                 return;
             }
             string[] files = args;
-            for (int index = MessageIds.GetValue(1580); index < StringArrayLength.GetLength(files); index += MessageIds.GetValue(1584))
+            for (int index = MessageIds.GetValue(1580); index < files.Length; index += MessageIds.GetValue(1584))
             {
                 string PDFFile = files[index];
                 Coordinator.LoadDocument(PDFFile);

@@ -46,7 +46,7 @@ namespace App.Holders
         {
             get
             {
-                return FormProvider.Invoke(this);
+                return this.MainForm;
             }
         }
 

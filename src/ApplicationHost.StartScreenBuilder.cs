@@ -64,24 +64,24 @@ namespace App.Holders
                 // and Document captured for this build. The other two actions call methods on the
                 // host directly.
                 firstAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
-                firstAction.Caption = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2765));
+                firstAction.Caption = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2765));
                 firstAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(744)));
                 firstAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(748)));
-                firstAction.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2824)));
+                firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as System.Drawing.Image;
                 firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
                 // they are appended to the collection returned by GridCatalog. The returned flags
                 // are not checked.
                 bool firstAdded = dockingHost.Actions.Add(firstAction);
                 secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
-                secondAction.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2456));
+                secondAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2456));
                 secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(756)));
                 secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(760)));
-                secondAction.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.IconResources, global::App.Holders.StringTable.Get(2499)));
+                secondAction.Image = this.IconResources.GetObject(global::App.Holders.StringTable.Get(2499)) as System.Drawing.Image;
                 secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(764)));
                 bool secondAdded = dockingHost.Actions.Add(secondAction);
                 thirdAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
-                thirdAction.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2516));
+                thirdAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2516));
                 thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(768)));
                 thirdAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(772)));
                 // Unlike the other two actions, the third action's image is not read from a
@@ -134,7 +134,7 @@ namespace App.Holders
                     }
                 }
                 firstImageElement = new DevExpress.XtraEditors.TileItemElement();
-                firstImageElement.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2447)));
+                firstImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2447)) as System.Drawing.Image;
                 firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(800)));
                 firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(804)));
                 firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(808), global::App.Holders.IntTable.Get(812));
@@ -142,7 +142,7 @@ namespace App.Holders
                 // further.
                 int firstImageIndex = firstTile.Elements.Add(firstImageElement);
                 firstTextElement = new DevExpress.XtraEditors.TileItemElement();
-                firstTextElement.Text = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2394));
+                firstTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2394));
                 firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816)));
                 int firstTextIndex = firstTile.Elements.Add(firstTextElement);
                 firstTile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick);
@@ -188,13 +188,13 @@ namespace App.Holders
                     }
                 }
                 secondImageElement = new DevExpress.XtraEditors.TileItemElement();
-                secondImageElement.Image = global::App.Holders.ImageCast.CastToImage(global::App.Holders.SharedStateHolder111.Apply(this.ImageResources, global::App.Holders.StringTable.Get(2381)));
+                secondImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2381)) as System.Drawing.Image;
                 secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(844)));
                 secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(848)));
                 secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(852), global::App.Holders.IntTable.Get(856));
                 int secondImageIndex = tileState.Tile.Elements.Add(secondImageElement);
                 secondTextElement = new DevExpress.XtraEditors.TileItemElement();
-                secondTextElement.Text = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2326));
+                secondTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2326));
                 secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(860)));
                 int secondTextIndex = tileState.Tile.Elements.Add(secondTextElement);
                 // Subscribing to the host's StateChanged keeps tileState, and through it
@@ -206,7 +206,7 @@ namespace App.Holders
                 // The page group read at the start is replaced here; only this new group is given
                 // a caption and handed to args.
                 pageGroup = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
-                pageGroup.Caption = global::App.Holders.SentinelRaven.Apply(this.TextResources, global::App.Holders.StringTable.Get(2866));
+                pageGroup.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2866));
                 args.PageGroup = pageGroup;
                 containerState = new global::App.Holders.ApplicationHost.ContainerState();
                 containerState.Presenter = startState;
@@ -215,7 +215,7 @@ namespace App.Holders
                 // container.
                 containerState.Presenter.Document = new global::App.Holders.ContentDocument(this, dockingHost);
                 containerState.Presenter.Document.Parent = dockingHost;
-                containerState.Presenter.Document.Caption = global::App.Holders.SentinelRaven.Apply(this.CaptionResources, global::App.Holders.StringTable.Get(2931));
+                containerState.Presenter.Document.Caption = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2931));
                 // The view is obtained from the context captured from sender; if the cast fails
                 // the handlers below are attached to a null view, and the outcome depends on the
                 // holder's null handling.
@@ -239,7 +239,7 @@ namespace App.Holders
                 // The locals are gathered into an object array for SchemaRoot.Report; color is
                 // boxed, so its current value at the failure point is captured. The bare throw
                 // keeps the original stack trace.
-                object[] locals = global::App.Holders.ObjectArrayFactory.NewArray(global::App.Holders.IntTable.Get(876));
+                object[] locals = new object[global::App.Holders.IntTable.Get(876)];
                 locals[global::App.Holders.IntTable.Get(880)] = this;
                 locals[global::App.Holders.IntTable.Get(884)] = sender;
                 locals[global::App.Holders.IntTable.Get(888)] = args;

@@ -12,8 +12,8 @@ namespace App.Holders {
                     }
                     if ((object)Context.Control.SelectedTab == (object)Tab) {
                         if (Document.IsModified) {
-                            System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
-                            string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            System.Windows.Forms.Form owner = Context.Owner.MainForm;
+                            string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7384)];
                             commands[MessageIds.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -66,8 +66,8 @@ throw;}
                         if ((object)(itemInfo.Item as DevExpress.XtraBars.Ribbon.BackstageViewTabItem) != null) {
                             if ((object)itemInfo.Item != (object)Context.Control.SelectedTab) {
                                 if (Document.IsModified) {
-                                    System.Windows.Forms.Form owner = FormProvider.Resolve(Context.Owner);
-                                    string caption = SentinelRaven.Invoke(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                                    System.Windows.Forms.Form owner = Context.Owner.MainForm;
+                                    string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                                     string text = string.Empty;
                                     DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7420)];
                                     commands[MessageIds.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -140,8 +140,8 @@ throw;}
                 try {
                     if (!e.Cancel) {
                         if ((object)View.ActiveContentContainer == (object)Presenter.Document && Presenter.Document.IsModified) {
-                            System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
-                            string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
+                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7456)];
                             commands[MessageIds.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
@@ -169,8 +169,8 @@ throw;}
                 try {
                     if ((object)View.ActiveContentContainer == (object)Presenter.Document) {
                         if (Presenter.Document.IsModified) {
-                            System.Windows.Forms.Form owner = FormProvider.Resolve(Presenter.Owner);
-                            string caption = SentinelRaven.Invoke(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
+                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
                             DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7484)];
                             commands[MessageIds.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
