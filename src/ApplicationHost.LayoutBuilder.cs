@@ -88,7 +88,7 @@ namespace App.Holders
 							firstProvider.GenerateCodeFromExpression(new System.CodeDom.CodePrimitiveExpression(firstText), firstWriter, GeneratorOptionsHolder.Options);
 							firstText = firstWriter.ToString();
 						} finally {
-							// This is null when GroupCatalog.Create threw before assigning it. The
+							// This is null when CreateProvider threw before assigning it. The
 							// check keeps the finally block from throwing over the original
 							// exception.
 							if (firstProvider != null) {

@@ -272,7 +272,7 @@ namespace App.Holders
             {
                 handler(this, System.EventArgs.Empty);
             }
-            this.ShutdownBase();
+            base.OnShutdown();
             this.SaveSettings();
         }
 
@@ -377,8 +377,7 @@ namespace App.Holders
             }
             finally
             {
-                // The dialog is handed to ListHolder in finally, so this happens even if showing
-                // it throws.
+                // The dialog is disposed in finally, so this happens even if showing it throws.
                 if (dialog != null)
                 {
                     dialog.Dispose();

@@ -66,11 +66,6 @@ namespace App.Holders
             set { base.MainForm = value; }
         }
 
-        internal void ShutdownBase()
-        {
-            base.OnShutdown();
-        }
-
         public void Dispose()
         {
             refreshTimer.Dispose();

@@ -70,7 +70,7 @@ namespace App.Holders
                 firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as System.Drawing.Image;
                 firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
-                // they are appended to the collection returned by GridCatalog. The returned flags
+                // they are appended to the container's Actions collection. The returned flags
                 // are not checked.
                 bool firstAdded = dockingHost.Actions.Add(firstAction);
                 secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
@@ -101,13 +101,11 @@ namespace App.Holders
                 firstTile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(792)));
                 firstTile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(796)));
                 // Colour choice, repeated for back and fore colour on both tiles: the theme colour
-                // is applied when PoolCatalog accepts it; otherwise the fallback colour is tried
+                // is applied when its ARGB value is not zero; otherwise the fallback colour is tried
                 // under the same check. When neither passes, the tile appearance keeps its
                 // default. The theme colour is read again for the apply call rather than taken
                 // from color.
                 color = this.Theme.Theme.SecondaryColor;
-                // color is passed by ref, so PoolCatalog may change it; the apply calls below do
-                // not use color, so such a change does not reach the tile.
                 if ((color.ToArgb() != 0))
                 {
                     firstTile.Appearances.Normal.BackColor = this.Theme.Theme.SecondaryColor;
@@ -146,7 +144,7 @@ namespace App.Holders
                 firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816)));
                 int firstTextIndex = firstTile.Elements.Add(firstTextElement);
                 firstTile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick);
-                // Tiles are added to the collection from UpdraftHolder with a position taken from
+                // Tiles are inserted into the container's Items collection at a position taken from
                 // the int table; the first tile is added before the second tile is created.
                 bool firstTileAdded = dockingHost.Items.Insert(global::App.Holders.IntTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();

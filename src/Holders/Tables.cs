@@ -112,7 +112,7 @@ namespace App.Holders
             { 772, 2 }, // third action ActionEdge.Right (exit at the far end of the action bar)
             { 776, 0 }, // third action ActionBehavior.Default
             { 780, 12 }, // first tile Padding(12)
-            { 784, 1 }, // first tile Visible = true (TileFlagHolder; tile is shown)
+            { 784, 1 }, // first tile Visible = true (tile is shown)
             { 788, 3 }, // first tile Properties.ItemSize = TileItemSize.Wide
             { 792, 1 }, // first tile Properties.AllowCheck = DefaultBoolean.False (only the second tile shows a checked state)
             { 796, 2 }, // first tile Properties.AllowGlyphSkinning = DefaultBoolean.Default
