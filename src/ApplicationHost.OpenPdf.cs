@@ -86,7 +86,7 @@ namespace App.Holders
             {
                 return;
             }
-            Coordinator.LoadDocument(ObjectHolder060.Payload);
+            Coordinator.LoadDocument(FirstLaunchDocumentHolder.FilePath);
         }
     }
 }

@@ -40,13 +40,13 @@ namespace App.Holders
                 startState.Session = sender as ApplicationCoordinator;
                 // The values read here are overwritten a few lines later: dockingHost is replaced
                 // by a new DockingHost and pageGroup by a freshly created group. Only
-                // startState.Document keeps the value read from CurrentTupleHolder until the
+                // startState.Document keeps the value read from ContentDocumentHolder until the
                 // container step replaces it too.
-                dockingHost = global::App.Holders.SourceCatalog.Source;
+                dockingHost = global::App.Holders.DockingHostHolder.Host;
                 pageGroup = global::App.Holders.PageGroupHolder.Group;
-                startState.Document = global::App.Holders.CurrentTupleHolder.Current;
+                startState.Document = global::App.Holders.ContentDocumentHolder.Document;
                 // A new DockingHost is created for this screen, so the actions and tiles below are
-                // added to this instance, not to the one read from SourceCatalog.
+                // added to this instance, not to the one read from DockingHostHolder.
                 dockingHost = new global::DockingHost(this);
                 args.TileContainer = dockingHost;
                 dockingHost.Caption = this.Title;
@@ -94,7 +94,7 @@ namespace App.Holders
                 // because the StateChanged handler needs to reach it after this method returns.
                 firstTile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 firstTile.Group = "";
-                firstTile.Tag = global::App.Holders.ObjectHolder060.Payload;
+                firstTile.Tag = global::App.Holders.FirstLaunchDocumentHolder.FilePath;
                 firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(780));
                 firstTile.Visible = (global::App.Holders.IntTable.Get(784) != 0);
                 firstTile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788))));
@@ -151,7 +151,7 @@ namespace App.Holders
                 tileState.Presenter = startState;
                 tileState.Tile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 // The second tile gets empty strings for both values set here, where the first
-                // tile got a shared payload object for its second value.
+                // tile got the first-launch document's path for its second value.
                 tileState.Tile.Group = "";
                 tileState.Tile.Tag = "";
                 tileState.Tile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(824));
@@ -208,7 +208,7 @@ namespace App.Holders
                 args.PageGroup = pageGroup;
                 containerState = new global::App.Holders.ApplicationHost.ContainerState();
                 containerState.Presenter = startState;
-                // The container replaces the one read from CurrentTupleHolder, and it is stored on
+                // The container replaces the one read from ContentDocumentHolder, and it is stored on
                 // startState so the first action and the container event handler work on this
                 // container.
                 containerState.Presenter.Document = new global::App.Holders.ContentDocument(this, dockingHost);

@@ -2,11 +2,11 @@ using System;
 
 namespace App.Holders
 {
-    internal static partial class ObjectHolder060
+    internal static partial class FirstLaunchDocumentHolder
     {
         /// <summary>
         /// The document the first launch opens: the blank PDF shipped beside App.exe.
         /// </summary>
-        internal static string Payload = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VR1stlaunch.pdf");
+        internal static string FilePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VR1stlaunch.pdf");
     }
 }

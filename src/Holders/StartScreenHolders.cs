@@ -1,13 +1,13 @@
 namespace App.Holders
 {
-    internal static partial class SourceCatalog
+    internal static partial class DockingHostHolder
     {
-        internal static global::DockingHost Source;
+        internal static global::DockingHost Host;
     }
 
-    internal static partial class CurrentTupleHolder
+    internal static partial class ContentDocumentHolder
     {
-        internal static ContentDocument Current;
+        internal static ContentDocument Document;
     }
 
     internal static partial class ArgumentCache
