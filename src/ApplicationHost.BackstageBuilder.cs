@@ -11,7 +11,7 @@ namespace App.Holders
 {
 	public sealed partial class ApplicationHost : WindowsFormsApplicationBase, IDisposable
 	{
-		internal void BuildBackstage(object sender, HandlerTargetTwoArgs target)
+		internal void BuildBackstage(object sender, BackstageEventArgs target)
 		{
 			BackstageState backstage = default(BackstageState);
 			BackstageEventRouter eventRouter = default(BackstageEventRouter);

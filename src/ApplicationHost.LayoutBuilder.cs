@@ -224,7 +224,7 @@ namespace App.Holders
 				// The target events are subscribed last. Their handlers can only fire once every
 				// editor in state has been set. If any earlier step throws, the target is never
 				// subscribed, though editor handlers wired before the failure stay attached.
-				state.Settings.Notified += new System.EventHandler<HandlerTargetThreeArgs>(state.OnTargetChanged);
+				state.Settings.Notified += new System.EventHandler<SettingsSavedEventArgs>(state.OnTargetChanged);
 				state.Settings.Changed += new System.EventHandler(state.OnTargetChanged);
 			} catch (System.Exception ex) {
 				// Everything the method touched is recorded before rethrowing, so the report shows

@@ -14,7 +14,7 @@ namespace App.Holders
         /// container. A failure at any step reports the partly built locals and then rethrows, so a
         /// half-built screen is never silently kept.
         /// </summary>
-        internal void BuildStartScreen(object sender, global::HandlerTargetOneArgs args)
+        internal void BuildStartScreen(object sender, global::StartScreenEventArgs args)
         {
             // All locals are declared and defaulted before the try so the catch block can report
             // whichever of them were assigned before the failure; unassigned ones are reported as
@@ -223,7 +223,7 @@ namespace App.Holders
                 // reaches the same startState as the tiles and actions.
                 this.formClosingHandler += new global::System.EventHandler<global::System.Windows.Forms.FormClosingEventArgs>(containerState.OnViewFormClosing);
                 containerState.View.BackButtonClick += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventHandler(containerState.OnBackButtonClick);
-                global::HandlerTargetOneArgs target = default(global::HandlerTargetOneArgs);
+                global::StartScreenEventArgs target = default(global::StartScreenEventArgs);
                 target = args;
                 global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[] containers = default(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[]);
                 // A one-slot style array is built with sizes and index from the int table, and

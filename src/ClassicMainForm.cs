@@ -34,7 +34,7 @@ namespace App.Holders
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            var args = new HandlerTargetTwoArgs();
+            var args = new BackstageEventArgs();
             host.BuildBackstage(this, args);
             ribbon.ApplicationButtonDropDownControl = args.Control;
         }

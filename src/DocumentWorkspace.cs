@@ -57,7 +57,7 @@ namespace App.Holders
             if (view != null)
             {
                 view.ContentContainerActivated += new DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(this.OnContentContainerActivated);
-                global::HandlerTargetOneArgs args = new global::HandlerTargetOneArgs();
+                global::StartScreenEventArgs args = new global::StartScreenEventArgs();
                 host.BuildStartScreen(this, args);
                 this.contentContainer = args.TileContainer;
                 this.documentGroup = args.PageGroup;

@@ -34,7 +34,7 @@ namespace App.Holders
         /// <summary>
         /// Raised after Save.
         /// </summary>
-        public event EventHandler<HandlerTargetThreeArgs> Notified;
+        public event EventHandler<SettingsSavedEventArgs> Notified;
 
         /// <summary>
         /// The settings this page edits.
@@ -51,7 +51,7 @@ namespace App.Holders
         public void Save()
         {
             host.Settings.Theme = Copy(Current.Theme);
-            Notified?.Invoke(this, new HandlerTargetThreeArgs());
+            Notified?.Invoke(this, new SettingsSavedEventArgs());
         }
 
         public void UpdateContent()

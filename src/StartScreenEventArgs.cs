@@ -5,7 +5,7 @@ using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 /// Receives the start screen that BuildStartScreen builds: the tile container, the page group and the
 /// content containers.
 /// </summary>
-public sealed class HandlerTargetOneArgs : EventArgs
+public sealed class StartScreenEventArgs : EventArgs
 {
     public DockingHost TileContainer { get; set; }
 

@@ -5,7 +5,7 @@ namespace App.Holders
     /// <summary>
     /// Raised by the settings page when its settings were saved.
     /// </summary>
-    public sealed class HandlerTargetThreeArgs : EventArgs
+    public sealed class SettingsSavedEventArgs : EventArgs
     {
     }
 }

@@ -6,7 +6,7 @@ namespace App.Holders
     /// <summary>
     /// Receives the backstage that BuildBackstage builds.
     /// </summary>
-    public sealed class HandlerTargetTwoArgs : EventArgs
+    public sealed class BackstageEventArgs : EventArgs
     {
         public BackstageViewControl Control { get; set; }
     }
