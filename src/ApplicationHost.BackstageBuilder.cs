@@ -169,7 +169,7 @@ namespace App.Holders
 				locals[ConstantTable.Get(732)] = tabClient;
 				locals[ConstantTable.Get(736)] = lastSeparator;
 				locals[ConstantTable.Get(740)] = lastButton;
-				SchemaRoot.Report(ex, locals);
+				ExceptionReporter.Report(ex, locals);
 				throw;
 			}
 		}

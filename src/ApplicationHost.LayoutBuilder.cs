@@ -243,7 +243,7 @@ namespace App.Holders
 				values[ConstantTable.GetInt32(1472)] = firstProvider;
 				values[ConstantTable.GetInt32(1476)] = secondWriter;
 				values[ConstantTable.GetInt32(1480)] = secondProvider;
-				SchemaRoot.Capture(ex, values);
+				ExceptionReporter.Report(ex, values);
 				// A bare throw keeps the original stack trace. The failure is reported but never
 				// swallowed, so the caller still sees it.
 				throw;

@@ -234,7 +234,7 @@ namespace App.Holders
             }
             catch (global::System.Exception ex)
             {
-                // The locals are gathered into an object array for SchemaRoot.Report; color is
+                // The locals are gathered into an object array for ExceptionReporter.Report; color is
                 // boxed, so its current value at the failure point is captured. The bare throw
                 // keeps the original stack trace.
                 object[] locals = new object[global::App.Holders.IntTable.Get(876)];
@@ -255,7 +255,7 @@ namespace App.Holders
                 locals[global::App.Holders.IntTable.Get(936)] = secondImageElement;
                 locals[global::App.Holders.IntTable.Get(940)] = secondTextElement;
                 locals[global::App.Holders.IntTable.Get(944)] = containerState;
-                global::SchemaRoot.Report(ex, locals);
+                global::App.Holders.ExceptionReporter.Report(ex, locals);
                 throw;
             }
         }

@@ -32,7 +32,7 @@ namespace App.Holders {
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
 throw;}
             }
             internal void OnBackstageItemSelected(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e) {
@@ -46,7 +46,7 @@ throw;}
                         Context.Control.EndUpdate();
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
             internal void OnBackstageMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
@@ -88,7 +88,7 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportAccessFault(ex, this, sender, e, itemInfo, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, itemInfo, (object)result);
 throw;}
             }
         }
@@ -100,7 +100,7 @@ throw;}
                 try {
                     bool activated = (Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Controller.Activate(Document);
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal void OnContentActivated(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventArgs e) {
@@ -109,7 +109,7 @@ throw;}
                         Document.UpdateContent();
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
         }
@@ -128,7 +128,7 @@ throw;}
                     }
                     tile.Checked = new System.Nullable<bool>(isChecked);
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
         }
@@ -160,7 +160,7 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
 throw;}
             }
             /// <summary>Back button click handling.</summary>
@@ -189,7 +189,7 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportWithResult(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
 throw;}
             }
         }
@@ -204,28 +204,28 @@ throw;}
                 try {
                     return MessageIds.Get(7512) != 0;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal bool IsSecondActionEnabled() {
                 try {
                     return MessageIds.Get(7516) != 0;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal bool IsThirdActionEnabled() {
                 try {
                     return MessageIds.Get(7520) != 0;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportFault(ex, this);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal bool CanCloseDocument(DevExpress.XtraBars.Docking2010.Views.BaseDocument document) {
                 try {
                     return document.Properties.CanClose();
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportFaultWithArgument(ex, this, document);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, document);
 throw;}
             }
         }
@@ -243,21 +243,21 @@ throw;}
                     }
                     Settings.Current.Theme.TimeoutEnabled = ToggleEditor.IsOn;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
             internal void OnTimeChanged(object sender, System.EventArgs e) {
                 try {
                     Settings.Current.Theme.Timeout = TimeEditor.TimeSpan;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
             internal void OnFirstColorChanged(object sender, System.EventArgs e) {
                 try {
                     Settings.Current.Theme.PrimaryColor = FirstColorEditor.Color;
                 }
-                catch (System.Exception ex) {ExceptionReporter.ReportHandlerFault(ex, this, sender, e);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
             }
         }

@@ -15,26 +15,7 @@ namespace App.Holders
         {
             exception.AddLogContextObject(context);
         }
-
-        public static void ReportWithResult(Exception exception, params object[] context) => Report(exception, context);
-
-        public static void ReportHandlerFault(Exception exception, params object[] context) => Report(exception, context);
-
-        public static void ReportAccessFault(Exception exception, params object[] context) => Report(exception, context);
-
-        public static void ReportFault(Exception exception, params object[] context) => Report(exception, context);
-
-        public static void ReportFaultWithArgument(Exception exception, params object[] context) => Report(exception, context);
     }
-}
-
-public static class SchemaRoot
-{
-    public static void Report(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
-
-    public static void Capture(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
-
-    public static void LogException(System.Exception exception, params object[] context) => App.Holders.ExceptionReporter.Report(exception, context);
 }
 
 public static class LogContextExtensions

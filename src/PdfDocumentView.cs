@@ -100,7 +100,7 @@ namespace App.Holders {
                 }
                 base.Dispose(disposing);
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this, disposing);
+ExceptionReporter.Report(ex, this, disposing);
                 throw;
             }
         }
@@ -432,7 +432,7 @@ SchemaRoot.LogException(ex, this, disposing);
             this.PerformLayout();
 #endregion
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this);
+ExceptionReporter.Report(ex, this);
                 throw;
             }
         }
@@ -460,7 +460,7 @@ SchemaRoot.LogException(ex, this);
             try {
                 RefreshDocument();
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this, sender, e);
+ExceptionReporter.Report(ex, this, sender, e);
                 throw;
             }
         }
@@ -498,7 +498,7 @@ SchemaRoot.LogException(ex, this, sender, e);
             } catch (Exception ex) {
 // The inner load exception is passed along to the log, so a failure while reporting still records
 // the original cause.
-SchemaRoot.LogException(ex, this, exception);
+ExceptionReporter.Report(ex, this, exception);
                 throw;
             }
         }
@@ -527,7 +527,7 @@ SchemaRoot.LogException(ex, this, exception);
         public void HandleKeyDown() {
             try {
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this);
+ExceptionReporter.Report(ex, this);
                 throw;
             }
         }
@@ -538,7 +538,7 @@ SchemaRoot.LogException(ex, this);
         public void HandleMouseWheel() {
             try {
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this);
+ExceptionReporter.Report(ex, this);
                 throw;
             }
         }
@@ -548,7 +548,7 @@ SchemaRoot.LogException(ex, this);
         public void HandleActivated() {
             try {
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this);
+ExceptionReporter.Report(ex, this);
                 throw;
             }
         }
@@ -604,7 +604,7 @@ SchemaRoot.LogException(ex, this);
                 // whose caption was just refreshed.
                 if (handler != null) handler(ParentDocument, EventArgs.Empty);
             } catch (Exception ex) {
-SchemaRoot.LogException(ex, this, ft, info, handler);
+ExceptionReporter.Report(ex, this, ft, info, handler);
                 throw;
             }
         }
