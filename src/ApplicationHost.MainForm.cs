@@ -198,7 +198,7 @@ namespace App.Holders
         protected override void OnCreateMainForm()
         {
             EventHandler handler = null;
-            EventHandler eventHandler2 = null;
+            EventHandler stateChangedHandler = null;
             ApplicationHost host = this;
             object mainForm;
             // The settings choose between the classic and touch main form. Both take this host.
@@ -240,10 +240,10 @@ namespace App.Holders
                 {
                     handler(this, System.EventArgs.Empty);
                 }
-                eventHandler2 = this.StateChanged;
-                if (eventHandler2 != null)
+                stateChangedHandler = this.StateChanged;
+                if (stateChangedHandler != null)
                 {
-                    eventHandler2(this, System.EventArgs.Empty);
+                    stateChangedHandler(this, System.EventArgs.Empty);
                 }
             }
             finally
@@ -265,9 +265,9 @@ namespace App.Holders
         protected override void OnShutdown()
         {
             EventHandler handler = null;
-            // Loaded is raised before SaveSettings, so subscribers can still change what gets
+            // ShuttingDown is raised before SaveSettings, so subscribers can still change what gets
             // persisted.
-            handler = this.Loaded;
+            handler = this.ShuttingDown;
             if (handler != null)
             {
                 handler(this, System.EventArgs.Empty);
@@ -279,7 +279,7 @@ namespace App.Holders
         private void HandleViewCreated(object sender, System.EventArgs e)
         {
             EventHandler handler = null;
-            EventHandler eventHandler2 = null;
+            EventHandler activeViewChangedHandler = null;
             handler = this.ViewCreated;
             if (handler != null)
             {
@@ -287,10 +287,10 @@ namespace App.Holders
             }
             // ViewCreated is sent with this host as the sender. ActiveViewChanged forwards the
             // original sender and arguments.
-            eventHandler2 = this.ActiveViewChanged;
-            if (eventHandler2 != null)
+            activeViewChangedHandler = this.ActiveViewChanged;
+            if (activeViewChangedHandler != null)
             {
-                eventHandler2(sender, e);
+                activeViewChangedHandler(sender, e);
             }
         }
 
@@ -349,7 +349,7 @@ namespace App.Holders
         public void OpenDocument()
         {
             OpenDocumentForm dialog = null;
-            EventHandler<DocumentOpeningArgs> eventHandler3 = null;
+            EventHandler<DocumentOpeningArgs> documentOpeningHandler = null;
             DocumentOpeningArgs e;
             if ((this.Coordinator.View as WindowsUIView) != null)
             {
@@ -360,15 +360,15 @@ namespace App.Holders
             dialog = new OpenDocumentForm(this);
             try
             {
-                eventHandler3 = this.DocumentOpening;
-                if (eventHandler3 != null)
+                documentOpeningHandler = this.DocumentOpening;
+                if (documentOpeningHandler != null)
                 {
                     // DocumentOpening is raised only when a subscriber exists and the dialog
                     // already holds a document.
                     if (dialog.Document != null)
                     {
                         e = new DocumentOpeningArgs(dialog, dialog.Document);
-                        eventHandler3(this, e);
+                        documentOpeningHandler(this, e);
                     }
                 }
                 // LastFolder is passed together with a resource string as the fallback for the

@@ -78,7 +78,7 @@ namespace App.Holders
         {
             get
             {
-                return errors;
+                return settingsLocation;
             }
         }
 
@@ -125,7 +125,7 @@ namespace App.Holders
                     sm = new Icon(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)).ToBitmap();
                 }
 
-                owner.iconImage2 = sm;
+                owner.iconImage = sm;
             }
         }
 
@@ -145,11 +145,11 @@ namespace App.Holders
         {
             get
             {
-                return iconImage2;
+                return iconImage;
             }
             set
             {
-                iconImage2 = value;
+                iconImage = value;
             }
         }
 

@@ -184,12 +184,12 @@ namespace App.Holders
         }
 
         /// <summary>
-        /// SettingsChanged is raised before loading and Idle after it, even when loading fails. On
+        /// SettingsLoading is raised before loading and SettingsLoaded after it, even when loading fails. On
         /// any failure Settings keeps its previous value.
         /// </summary>
         private void LoadSettings()
         {
-            EventHandler loading = SettingsChanged;
+            EventHandler loading = SettingsLoading;
             if (loading != null)
             {
                 loading(this, System.EventArgs.Empty);
@@ -247,7 +247,7 @@ namespace App.Holders
             catch
             {
             }
-            EventHandler loaded = Idle;
+            EventHandler loaded = SettingsLoaded;
             if (loaded != null)
             {
                 loaded(this, System.EventArgs.Empty);
@@ -255,12 +255,12 @@ namespace App.Holders
         }
 
         /// <summary>
-        /// Initialized is raised before saving and ErrorOccurred after it, whether or not the save
+        /// SettingsSaving is raised before saving and SettingsSaved after it, whether or not the save
         /// succeeded.
         /// </summary>
         private void SaveSettings()
         {
-            EventHandler saving = Initialized;
+            EventHandler saving = SettingsSaving;
             if (saving != null)
             {
                 saving(this, System.EventArgs.Empty);
@@ -320,7 +320,7 @@ namespace App.Holders
             catch
             {
             }
-            EventHandler saved = ErrorOccurred;
+            EventHandler saved = SettingsSaved;
             if (saved != null)
             {
                 saved(this, System.EventArgs.Empty);

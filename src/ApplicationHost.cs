@@ -35,12 +35,12 @@ namespace App.Holders
 		private string applicationTitle;
 		private bool updatesEnabled;
 		private bool debugMode;
-		private Color primaryColor = Color.Empty;
-		private Color secondaryColor = Color.Empty;
-		private Image logoImage;
-		private Image headerImage;
-		private Image footerImage;
-		private Image iconImage;
+		private Color formColor = Color.Empty;
+		private Color themeColor = Color.Empty;
+		private Image expandImage;
+		private Image carryOnImage;
+		private Image backImage;
+		private Image paginateImage;
 
 		private EventHandler ViewCreated;
 		private EventHandler StateChanged;
@@ -70,21 +70,21 @@ namespace App.Holders
 		private EventHandler ShutdownRequested;
 		private EventHandler SplashClosed;
 		private EventHandler Exited;
-		private EventHandler Loaded;
-		private EventHandler Initialized;
-		private EventHandler ErrorOccurred;
-		private EventHandler SettingsChanged;
-		private EventHandler Idle;
+		private EventHandler ShuttingDown;
+		private EventHandler SettingsSaving;
+		private EventHandler SettingsSaved;
+		private EventHandler SettingsLoading;
+		private EventHandler SettingsLoaded;
 
 		private ApplicationCoordinator applicationCoordinator;
 		private ToggleState mainWindow;
-		private LoadState errors;
+		private LoadState settingsLocation;
 
 		private ApplicationSettings settings;
 		private Icon appIcon;
 
 		private static Image defaultImage;
-		private Image iconImage2;
+		private Image iconImage;
 
 		private string title = string.Empty;
 		private string company;
@@ -104,7 +104,7 @@ namespace App.Holders
 		/// </summary>
 		public ApplicationHost(LoadState loadState)
 		{
-		    this.errors = loadState;
+		    this.settingsLocation = loadState;
 		    ExceptionReporter.Exiting += new ExitCallback(this.OnReporterExiting);
 
 		    this.IsSingleInstance = Conversions.ToBoolean(false);
@@ -304,7 +304,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.primaryColor;
+		            return this.formColor;
 		        }
 		        catch (Exception exception1)
 		        {
@@ -320,7 +320,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.secondaryColor;
+		            return this.themeColor;
 		        }
 		        catch (Exception exception1)
 		        {
@@ -336,7 +336,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.logoImage;
+		            return this.expandImage;
 		        }
 		        catch (Exception exception1)
 		        {
@@ -352,7 +352,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.headerImage;
+		            return this.carryOnImage;
 		        }
 		        catch (Exception exception1)
 		        {
@@ -368,7 +368,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.footerImage;
+		            return this.backImage;
 		        }
 		        catch (Exception exception1)
 		        {
@@ -384,7 +384,7 @@ namespace App.Holders
 		    {
 		        try
 		        {
-		            return this.iconImage;
+		            return this.paginateImage;
 		        }
 		        catch (Exception exception1)
 		        {

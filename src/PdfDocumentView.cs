@@ -53,7 +53,7 @@ namespace App.Holders {
         private DevExpress.XtraPdfViewer.Bars.PdfFormDataRibbonPage pdfFormDataRibbonPage1;
         private DevExpress.XtraPdfViewer.Bars.PdfFormDataBarPageGroup pdfFormDataBarPageGroup1;
         private DevExpress.XtraPdfViewer.Bars.PdfBarController _pdfBarController;
-        private ApplicationHost _Form;
+        private ApplicationHost _Host;
         private DevExpress.XtraBars.Docking2010.Views.BaseDocument _ParentDocument;
         private bool _StartSuccessful;
 
@@ -69,11 +69,11 @@ namespace App.Holders {
         /// This is the constructor for hosted use. Both the host and the parent document are
         /// required, because Document, FilePath, captions and error reporting all go through them.
         /// </summary>
-        public PdfDocumentView(ApplicationHost mainForm, DevExpress.XtraBars.Docking2010.Views.BaseDocument parentDocument) {
-            Guard.ArgumentNotNull(mainForm, "mainForm");
-            Guard.ArgumentNotNull(parentDocument, "view");
+        public PdfDocumentView(ApplicationHost host, DevExpress.XtraBars.Docking2010.Views.BaseDocument parentDocument) {
+            Guard.ArgumentNotNull(host, "host");
+            Guard.ArgumentNotNull(parentDocument, "parentDocument");
 
-            _Form = mainForm;
+            _Host = host;
             _ParentDocument = parentDocument;
 
             Init();
@@ -440,7 +440,7 @@ ExceptionReporter.Report(ex, this);
         /// <summary>
         /// Host is null when the view was built with the parameterless constructor.
         /// </summary>
-        public ApplicationHost Host { get { return _Form; } }
+        public ApplicationHost Host { get { return _Host; } }
         public DevExpress.XtraBars.Docking2010.Views.BaseDocument ParentDocument { get { return _ParentDocument; } }
         /// <summary>
         /// This is null when there is no parent document or when its Tag is not a DocumentProvider.
@@ -557,15 +557,15 @@ ExceptionReporter.Report(ex, this);
         /// and footer, and then notifies subscribers.
         /// </summary>
         public void RefreshDocument() {
-            string ft = string.Empty;
+            string viewerPath = string.Empty;
             DocumentInfo info = null;
             EventHandler handler = null;
             try {
-                ft = _pdfViewer.DocumentFilePath;
+                viewerPath = _pdfViewer.DocumentFilePath;
                 // The path is compared before it is written back, so the DocumentProvider is only
                 // assigned when the viewer's path differs. This also picks up a new path after
                 // Save As or a document change.
-                if (!string.Equals(FilePath, ft)) FilePath = ft;
+                if (!string.Equals(FilePath, viewerPath)) FilePath = viewerPath;
                 // DocumentInfo is built from FilePath after the sync above, so caption, tooltip
                 // and footer all reflect the viewer's current file.
                 info = new DocumentInfo(FilePath);
@@ -604,7 +604,7 @@ ExceptionReporter.Report(ex, this);
                 // whose caption was just refreshed.
                 if (handler != null) handler(ParentDocument, EventArgs.Empty);
             } catch (Exception ex) {
-ExceptionReporter.Report(ex, this, ft, info, handler);
+ExceptionReporter.Report(ex, this, viewerPath, info, handler);
                 throw;
             }
         }
