@@ -25,16 +25,16 @@ namespace App.Holders
 
             internal void OnTargetChanged(object sender, EventArgs args) {
                 try {
-                    if ((object)ToggleEditor != null) {
+                    if (ToggleEditor != null) {
                         ToggleEditor.IsOn = Settings.Current.Theme.TimeoutEnabled;
                     }
-                    if ((object)TimeEditor != null) {
+                    if (TimeEditor != null) {
                         TimeEditor.TimeSpan = Settings.Current.Theme.Timeout;
                     }
-                    if ((object)FirstColorEditor != null) {
+                    if (FirstColorEditor != null) {
                         FirstColorEditor.Color = Settings.Current.Theme.PrimaryColor;
                     }
-                    if ((object)SecondColorEditor != null) {
+                    if (SecondColorEditor != null) {
                         SecondColorEditor.Color = Settings.Current.Theme.SecondaryColor;
                     }
                 } catch (Exception ex) {
@@ -84,7 +84,7 @@ namespace App.Holders
 
             internal void OnAlertClicked(object sender, AlertClickEventArgs args) {
                 try {
-                    if ((object)args.Info == (object)AlertInfo) {
+                    if (args.Info == AlertInfo) {
                         if (!string.IsNullOrEmpty(Context.Url)) {
                             Process.Start(Context.Url);
                         }

@@ -199,8 +199,7 @@ namespace App.Holders
         {
             EventHandler handler = null;
             EventHandler stateChangedHandler = null;
-            ApplicationHost host = this;
-            object mainForm;
+            Form mainForm;
             // The settings choose between the classic and touch main form. Both take this host.
             if (this.Settings.ClassicView)
             {
@@ -211,7 +210,7 @@ namespace App.Holders
                 mainForm = new TouchMainForm(this);
             }
             // The form is handed to the host before any form events are subscribed.
-            host.MainForm = (Form)mainForm;
+            this.MainForm = mainForm;
             this.MainForm.Load += new EventHandler(this.HandleViewCreated);
             this.MainForm.Activated += new EventHandler(this.HandleDocumentActivated);
             this.MainForm.FormClosing += new FormClosingEventHandler(this.HandleClosing);
@@ -257,7 +256,7 @@ namespace App.Holders
             {
                 if (this.Settings.CheckForUpdates)
                 {
-                    bool flag = ThreadPool.QueueUserWorkItem(new WaitCallback(this.CheckForUpdates));
+                    ThreadPool.QueueUserWorkItem(new WaitCallback(this.CheckForUpdates));
                 }
             }
         }
@@ -319,8 +318,8 @@ namespace App.Holders
             {
                 return;
             }
-            IEnumerable<BaseDocument> documents = (IEnumerable<BaseDocument>)this.Coordinator.View.Documents;
-            IEnumerable<BaseDocument> floatingDocuments = (IEnumerable<BaseDocument>)this.Coordinator.View.FloatDocuments;
+            IEnumerable<BaseDocument> documents = this.Coordinator.View.Documents;
+            IEnumerable<BaseDocument> floatingDocuments = this.Coordinator.View.FloatDocuments;
             // Docked and floating documents are joined with Union, so a document in both lists is
             // checked only once. ToList takes a snapshot, so documents closing inside the loop do
             // not change the sequence being walked.

@@ -72,10 +72,9 @@ namespace App.Holders
             {
                 return;
             }
-            string[] files = args;
-            for (int index = MessageIds.GetValue(1580); index < files.Length; index += MessageIds.GetValue(1584))
+            for (int index = MessageIds.GetValue(1580); index < args.Length; index += MessageIds.GetValue(1584))
             {
-                string PDFFile = files[index];
+                string PDFFile = args[index];
                 Coordinator.LoadDocument(PDFFile);
             }
         }

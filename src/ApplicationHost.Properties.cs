@@ -110,11 +110,10 @@ namespace App.Holders
             set
             {
                 appIcon = value;
-                var owner = this;
-                Image sm;
+                Image smallImage;
                 if (appIcon == null)
                 {
-                    sm = NullImages.Default;
+                    smallImage = NullImages.Default;
                 }
                 else
                 {
@@ -122,10 +121,10 @@ namespace App.Holders
                     // NullImages.Default instead of null, so readers of IconImage get an image
                     // after any AppIcon assignment. A later direct IconImage assignment overrides
                     // this until AppIcon is set again.
-                    sm = new Icon(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)).ToBitmap();
+                    smallImage = new Icon(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)).ToBitmap();
                 }
 
-                owner.iconImage = sm;
+                iconImage = smallImage;
             }
         }
 

@@ -70,16 +70,15 @@ namespace App.Holders
                 firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as System.Drawing.Image;
                 firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
-                // they are appended to the container's Actions collection. The returned flags
-                // are not checked.
-                bool firstAdded = dockingHost.Actions.Add(firstAction);
+                // they are appended to the container's Actions collection.
+                dockingHost.Actions.Add(firstAction);
                 secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
                 secondAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2456));
                 secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(756)));
                 secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(760)));
                 secondAction.Image = this.IconResources.GetObject(global::App.Holders.StringTable.Get(2499)) as System.Drawing.Image;
                 secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(764)));
-                bool secondAdded = dockingHost.Actions.Add(secondAction);
+                dockingHost.Actions.Add(secondAction);
                 thirdAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
                 thirdAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2516));
                 thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(768)));
@@ -89,7 +88,7 @@ namespace App.Holders
                 // type handle.
                 thirdAction.Image = DevExpress.Utils.ResourceImageHelper.CreateImageFromResources(string.Concat(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), typeof(DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Assembly);
                 thirdAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(776)));
-                bool thirdAdded = dockingHost.Actions.Add(thirdAction);
+                dockingHost.Actions.Add(thirdAction);
                 // The first tile is held only in a local, while the second is held in tileState
                 // because the StateChanged handler needs to reach it after this method returns.
                 firstTile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
@@ -97,7 +96,7 @@ namespace App.Holders
                 firstTile.Tag = global::App.Holders.FirstLaunchDocumentHolder.FilePath;
                 firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(780));
                 firstTile.Visible = (global::App.Holders.IntTable.Get(784) != 0);
-                firstTile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788))));
+                firstTile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788)));
                 firstTile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(792)));
                 firstTile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(796)));
                 // Colour choice, repeated for back and fore colour on both tiles: the theme colour
@@ -136,17 +135,16 @@ namespace App.Holders
                 firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(800)));
                 firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(804)));
                 firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(808), global::App.Holders.IntTable.Get(812));
-                // Elements are added image first, then text; the returned indexes are not used
-                // further.
-                int firstImageIndex = firstTile.Elements.Add(firstImageElement);
+                // Elements are added image first, then text.
+                firstTile.Elements.Add(firstImageElement);
                 firstTextElement = new DevExpress.XtraEditors.TileItemElement();
                 firstTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2394));
                 firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816)));
-                int firstTextIndex = firstTile.Elements.Add(firstTextElement);
+                firstTile.Elements.Add(firstTextElement);
                 firstTile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick);
                 // Tiles are inserted into the container's Items collection at a position taken from
                 // the int table; the first tile is added before the second tile is created.
-                bool firstTileAdded = dockingHost.Items.Insert(global::App.Holders.IntTable.Get(820), firstTile);
+                dockingHost.Items.Insert(global::App.Holders.IntTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();
                 tileState.Presenter = startState;
                 tileState.Tile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
@@ -156,7 +154,7 @@ namespace App.Holders
                 tileState.Tile.Tag = "";
                 tileState.Tile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(824));
                 tileState.Tile.Visible = (global::App.Holders.IntTable.Get(828) != 0);
-                tileState.Tile.Properties.ItemSize = new global::System.Nullable<global::DevExpress.XtraEditors.TileItemSize>(((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832))));
+                tileState.Tile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832)));
                 tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836)));
                 tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840)));
                 color = this.Theme.Theme.SecondaryColor;
@@ -190,17 +188,17 @@ namespace App.Holders
                 secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(844)));
                 secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(848)));
                 secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(852), global::App.Holders.IntTable.Get(856));
-                int secondImageIndex = tileState.Tile.Elements.Add(secondImageElement);
+                tileState.Tile.Elements.Add(secondImageElement);
                 secondTextElement = new DevExpress.XtraEditors.TileItemElement();
                 secondTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2326));
                 secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(860)));
-                int secondTextIndex = tileState.Tile.Elements.Add(secondTextElement);
+                tileState.Tile.Elements.Add(secondTextElement);
                 // Subscribing to the host's StateChanged keeps tileState, and through it
                 // startState, alive for as long as this host lives. Each call of this method adds
                 // another subscription.
                 this.StateChanged += new global::System.EventHandler(tileState.SyncTileChecked);
                 tileState.Tile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnSecondTileClick);
-                bool secondTileAdded = dockingHost.Items.Insert(global::App.Holders.IntTable.Get(864), tileState.Tile);
+                dockingHost.Items.Insert(global::App.Holders.IntTable.Get(864), tileState.Tile);
                 // The page group read at the start is replaced here; only this new group is given
                 // a caption and handed to args.
                 pageGroup = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
@@ -223,14 +221,12 @@ namespace App.Holders
                 // reaches the same startState as the tiles and actions.
                 this.formClosingHandler += new global::System.EventHandler<global::System.Windows.Forms.FormClosingEventArgs>(containerState.OnViewFormClosing);
                 containerState.View.BackButtonClick += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventHandler(containerState.OnBackButtonClick);
-                global::StartScreenEventArgs target = default(global::StartScreenEventArgs);
-                target = args;
                 global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[] containers = default(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[]);
                 // A one-slot style array is built with sizes and index from the int table, and
                 // only the start container is placed in it before the range is handed to args.
                 containers = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.IntTable.Get(868)];
                 containers[global::App.Holders.IntTable.Get(872)] = containerState.Presenter.Document;
-                target.Containers = containers;
+                args.Containers = containers;
             }
             catch (global::System.Exception ex)
             {
@@ -248,7 +244,7 @@ namespace App.Holders
                 locals[global::App.Holders.IntTable.Get(908)] = secondAction;
                 locals[global::App.Holders.IntTable.Get(912)] = thirdAction;
                 locals[global::App.Holders.IntTable.Get(916)] = firstTile;
-                locals[global::App.Holders.IntTable.Get(920)] = ((object)(color));
+                locals[global::App.Holders.IntTable.Get(920)] = color;
                 locals[global::App.Holders.IntTable.Get(924)] = firstImageElement;
                 locals[global::App.Holders.IntTable.Get(928)] = firstTextElement;
                 locals[global::App.Holders.IntTable.Get(932)] = tileState;

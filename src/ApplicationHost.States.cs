@@ -10,7 +10,7 @@ namespace App.Holders {
                     if (e.Cancel) {
                         return;
                     }
-                    if ((object)Context.Control.SelectedTab == (object)Tab) {
+                    if (Context.Control.SelectedTab == Tab) {
                         if (Document.IsModified) {
                             System.Windows.Forms.Form owner = Context.Owner.MainForm;
                             string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
@@ -32,15 +32,15 @@ namespace App.Holders {
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, result);
 throw;}
             }
             internal void OnBackstageItemSelected(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e) {
                 try {
                     Context.Control.BeginUpdate();
                     try {
-                        Context.FirstButton.Visible = ((object)Context.Control.SelectedTab == (object)Tab ? 1 : 0) == MessageIds.Get(7412);
-                        Context.SecondButton.Visible = ((object)Context.Control.SelectedTab == (object)Tab ? 1 : 0) == MessageIds.Get(7416);
+                        Context.FirstButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == MessageIds.Get(7412);
+                        Context.SecondButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == MessageIds.Get(7416);
                     }
                     finally {
                         Context.Control.EndUpdate();
@@ -54,17 +54,17 @@ throw;}
                 System.Windows.Forms.DialogResult result = default;
                 try {
                     itemInfo = Context.Control.ViewInfo.GetItemInfoByPoint(e.Location);
-                    if ((object)itemInfo == null) {
+                    if (itemInfo == null) {
                         return;
                     }
-                    if ((object)itemInfo.Item == (object)Tab) {
-                        if ((object)Context.Control.SelectedTab != (object)Tab) {
+                    if (itemInfo.Item == Tab) {
+                        if (Context.Control.SelectedTab != Tab) {
                             Document.UpdateContent();
                         }
                     }
-                    if ((object)Context.Control.SelectedTab == (object)Tab) {
-                        if ((object)(itemInfo.Item as DevExpress.XtraBars.Ribbon.BackstageViewTabItem) != null) {
-                            if ((object)itemInfo.Item != (object)Context.Control.SelectedTab) {
+                    if (Context.Control.SelectedTab == Tab) {
+                        if ((itemInfo.Item as DevExpress.XtraBars.Ribbon.BackstageViewTabItem) != null) {
+                            if (itemInfo.Item != Context.Control.SelectedTab) {
                                 if (Document.IsModified) {
                                     System.Windows.Forms.Form owner = Context.Owner.MainForm;
                                     string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
@@ -88,7 +88,7 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, itemInfo, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, itemInfo, result);
 throw;}
             }
         }
@@ -98,14 +98,14 @@ throw;}
             public ApplicationHost Owner;
             internal void ApplyDocumentState() {
                 try {
-                    bool activated = (Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Controller.Activate(Document);
+                    (Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Controller.Activate(Document);
                 }
                 catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal void OnContentActivated(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventArgs e) {
                 try {
-                    if ((object)e.ContentContainer == (object)Document) {
+                    if (e.ContentContainer == Document) {
                         Document.UpdateContent();
                     }
                 }
@@ -126,7 +126,7 @@ throw;}
                     else {
                         isChecked = MessageIds.Get(7452) != 0;
                     }
-                    tile.Checked = new System.Nullable<bool>(isChecked);
+                    tile.Checked = isChecked;
                 }
                 catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e);
 throw;}
@@ -139,7 +139,7 @@ throw;}
                 System.Windows.Forms.DialogResult result = default;
                 try {
                     if (!e.Cancel) {
-                        if ((object)View.ActiveContentContainer == (object)Presenter.Document && Presenter.Document.IsModified) {
+                        if (View.ActiveContentContainer == Presenter.Document && Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
                             string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
                             string text = string.Empty;
@@ -160,14 +160,14 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, result);
 throw;}
             }
             /// <summary>Back button click handling.</summary>
             internal void OnBackButtonClick(object sender, DevExpress.XtraBars.Docking2010.Views.WindowsUI.BackButtonClickEventArgs e) {
                 System.Windows.Forms.DialogResult result = default;
                 try {
-                    if ((object)View.ActiveContentContainer == (object)Presenter.Document) {
+                    if (View.ActiveContentContainer == Presenter.Document) {
                         if (Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
                             string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
@@ -189,7 +189,7 @@ throw;}
                         }
                     }
                 }
-                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, (object)result);
+                catch (System.Exception ex) {ExceptionReporter.Report(ex, this, sender, e, result);
 throw;}
             }
         }
@@ -238,7 +238,7 @@ throw;}
             public ApplicationHost Owner;
             internal void OnToggleChanged(object sender, System.EventArgs e) {
                 try {
-                    if ((object)TimeEditor != null) {
+                    if (TimeEditor != null) {
                         TimeEditor.Enabled = ToggleEditor.IsOn;
                     }
                     Settings.Current.Theme.TimeoutEnabled = ToggleEditor.IsOn;

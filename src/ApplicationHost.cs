@@ -12,7 +12,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic.ApplicationServices;
-using Microsoft.VisualBasic.CompilerServices;
 using SimpleFramework.Classes.Settings;
 
 namespace App.Holders
@@ -107,8 +106,8 @@ namespace App.Holders
 		    this.settingsLocation = loadState;
 		    ExceptionReporter.Exiting += new ExitCallback(this.OnReporterExiting);
 
-		    this.IsSingleInstance = Conversions.ToBoolean(false);
-		    this.EnableVisualStyles = Conversions.ToBoolean(true);
+		    this.IsSingleInstance = false;
+		    this.EnableVisualStyles = true;
 		    this.ShutdownStyle = ShutdownMode.AfterAllFormsClose;
 
 		    this.LoadSettings();

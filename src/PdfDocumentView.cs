@@ -569,9 +569,8 @@ ExceptionReporter.Report(ex, this);
                 // DocumentInfo is built from FilePath after the sync above, so caption, tooltip
                 // and footer all reflect the viewer's current file.
                 info = new DocumentInfo(FilePath);
-                // A null ParentDocument fails right here, on the first caption write. That
+                // A null ParentDocument fails on the first caption write below. That
                 // exception is logged and rethrown by the catch below.
-                DevExpress.XtraBars.Docking2010.Views.BaseDocument parentDocument = ParentDocument;
                 string[] captionParts = new string[5];
                 // A marker string is placed both before and after the caption, and only when a
                 // Document exists whose IsManaged is false. Managed documents and views without a
@@ -586,7 +585,7 @@ ExceptionReporter.Report(ex, this);
                 // appended.
                 captionParts[3] = ShowsDocumentTitle ? " : " : string.Empty;
                 captionParts[4] = Document != null && !Document.IsManaged ? "ション" : string.Empty;
-                parentDocument.Caption = string.Concat(captionParts);
+                ParentDocument.Caption = string.Concat(captionParts);
                 // The header copies the caption just built, so the two always match after a
                 // refresh.
                 ParentDocument.Header = ParentDocument.Caption;
