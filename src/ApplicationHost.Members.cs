@@ -6,7 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using Microsoft.VisualBasic.ApplicationServices;
-using SimpleFramework.Classes.Settings;
 
 namespace App.Holders
 {
@@ -26,11 +25,6 @@ namespace App.Holders
         private ResourceManager SecondaryImages => IconResources;
 
         public static string CompanyShortName => Application.CompanyName;
-
-        /// <summary>
-        /// The settings whose theme colours the start screen's tiles take.
-        /// </summary>
-        public ApplicationSettings Theme => Settings;
 
         public Color FallbackBackColor => FormColor;
 

@@ -104,10 +104,10 @@ namespace App.Holders
                 // under the same check. When neither passes, the tile appearance keeps its
                 // default. The theme colour is read again for the apply call rather than taken
                 // from color.
-                color = this.Theme.Theme.SecondaryColor;
+                color = this.Settings.Theme.SecondaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    firstTile.Appearances.Normal.BackColor = this.Theme.Theme.SecondaryColor;
+                    firstTile.Appearances.Normal.BackColor = this.Settings.Theme.SecondaryColor;
                 }
                 else
                 {
@@ -117,10 +117,10 @@ namespace App.Holders
                         firstTile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
-                color = this.Theme.Theme.PrimaryColor;
+                color = this.Settings.Theme.PrimaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    firstTile.Appearances.Normal.ForeColor = this.Theme.Theme.PrimaryColor;
+                    firstTile.Appearances.Normal.ForeColor = this.Settings.Theme.PrimaryColor;
                 }
                 else
                 {
@@ -157,10 +157,10 @@ namespace App.Holders
                 tileState.Tile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832)));
                 tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836)));
                 tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840)));
-                color = this.Theme.Theme.SecondaryColor;
+                color = this.Settings.Theme.SecondaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    tileState.Tile.Appearances.Normal.BackColor = this.Theme.Theme.SecondaryColor;
+                    tileState.Tile.Appearances.Normal.BackColor = this.Settings.Theme.SecondaryColor;
                 }
                 else
                 {
@@ -170,10 +170,10 @@ namespace App.Holders
                         tileState.Tile.Appearances.Normal.BackColor = this.FallbackBackColor;
                     }
                 }
-                color = this.Theme.Theme.PrimaryColor;
+                color = this.Settings.Theme.PrimaryColor;
                 if ((color.ToArgb() != 0))
                 {
-                    tileState.Tile.Appearances.Normal.ForeColor = this.Theme.Theme.PrimaryColor;
+                    tileState.Tile.Appearances.Normal.ForeColor = this.Settings.Theme.PrimaryColor;
                 }
                 else
                 {
