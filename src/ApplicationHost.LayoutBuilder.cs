@@ -36,46 +36,46 @@ namespace App.Holders
 				// Otherwise optionsGroup and toggleItem stay null.
 				if (state.Owner.IsTimeEnabled) {
 					optionsGroup = notice.Root.AddGroup();
-					optionsGroup.GroupBordersVisible = 0 != ConstantTable.GetInt32(948);
-					optionsGroup.EnableIndentsWithoutBorders = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(952);
-					optionsGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.GetInt32(956));
-					optionsGroup.Spacing = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.GetInt32(960), ConstantTable.GetInt32(964), ConstantTable.GetInt32(968), ConstantTable.GetInt32(972));
-					optionsGroup.OptionsItemText.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeGroup)ConstantTable.GetInt32(976);
+					optionsGroup.GroupBordersVisible = 0 != ConstantTable.Get(948);
+					optionsGroup.EnableIndentsWithoutBorders = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(952);
+					optionsGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.Get(956));
+					optionsGroup.Spacing = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.Get(960), ConstantTable.Get(964), ConstantTable.Get(968), ConstantTable.Get(972));
+					optionsGroup.OptionsItemText.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeGroup)ConstantTable.Get(976);
 					state.ToggleEditor = new DevExpress.XtraEditors.ToggleSwitch();
-					state.ToggleEditor.Properties.AllowFocused = 0 != ConstantTable.GetInt32(980);
-					state.ToggleEditor.Properties.AutoWidth = 0 != ConstantTable.GetInt32(984);
+					state.ToggleEditor.Properties.AllowFocused = 0 != ConstantTable.Get(980);
+					state.ToggleEditor.Properties.AutoWidth = 0 != ConstantTable.Get(984);
 					state.ToggleEditor.Size = state.ToggleEditor.CalcBestSize();
 					// The handler is a method on state, so the state object lives as long as the
 					// editor keeps this subscription. The same holds for every handler wired
 					// below.
 					state.ToggleEditor.Toggled += new System.EventHandler(state.OnToggleChanged);
 					toggleItem = optionsGroup.AddItem();
-					toggleItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(988), (System.Drawing.FontStyle)ConstantTable.GetInt32(992), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(996), (byte)ConstantTable.GetInt32(1000));
-					toggleItem.Text = LocalizedResources.GetString(StringTable.GetString(3039));
-					toggleItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1004);
-					toggleItem.ControlAlignment = (System.Drawing.ContentAlignment)ConstantTable.GetInt32(1008);
-					toggleItem.FillControlToClientArea = 0 != ConstantTable.GetInt32(1012);
+					toggleItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.Get(3010), ConstantTable.GetSingle(988), (System.Drawing.FontStyle)ConstantTable.Get(992), (System.Drawing.GraphicsUnit)ConstantTable.Get(996), (byte)ConstantTable.Get(1000));
+					toggleItem.Text = LocalizedResources.GetString(StringTable.Get(3039));
+					toggleItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.Get(1004);
+					toggleItem.ControlAlignment = (System.Drawing.ContentAlignment)ConstantTable.Get(1008);
+					toggleItem.FillControlToClientArea = 0 != ConstantTable.Get(1012);
 					toggleItem.Control = state.ToggleEditor;
 					state.TimeEditor = new DevExpress.XtraEditors.TimeSpanEdit();
-					state.TimeEditor.Properties.AllowEditDays = 0 != ConstantTable.GetInt32(1016);
-					state.TimeEditor.Properties.AllowEditHours = 0 != ConstantTable.GetInt32(1020);
-					state.TimeEditor.Properties.AllowEditMinutes = 0 != ConstantTable.GetInt32(1024);
-					state.TimeEditor.Properties.AllowEditSeconds = 0 != ConstantTable.GetInt32(1028);
-					state.TimeEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.GetInt32(1032);
-					state.TimeEditor.Properties.TimeEditStyle = (DevExpress.XtraEditors.Repository.TimeEditStyle)ConstantTable.GetInt32(1036);
-					state.TimeEditor.Properties.MaxDays = ConstantTable.GetInt32(1040);
-					state.TimeEditor.Properties.MaxHours = ConstantTable.GetInt32(1044);
-					state.TimeEditor.Properties.MaxMinutes = ConstantTable.GetInt32(1048);
-					state.TimeEditor.Properties.MaxSeconds = ConstantTable.GetInt32(1052);
+					state.TimeEditor.Properties.AllowEditDays = 0 != ConstantTable.Get(1016);
+					state.TimeEditor.Properties.AllowEditHours = 0 != ConstantTable.Get(1020);
+					state.TimeEditor.Properties.AllowEditMinutes = 0 != ConstantTable.Get(1024);
+					state.TimeEditor.Properties.AllowEditSeconds = 0 != ConstantTable.Get(1028);
+					state.TimeEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.Get(1032);
+					state.TimeEditor.Properties.TimeEditStyle = (DevExpress.XtraEditors.Repository.TimeEditStyle)ConstantTable.Get(1036);
+					state.TimeEditor.Properties.MaxDays = ConstantTable.Get(1040);
+					state.TimeEditor.Properties.MaxHours = ConstantTable.Get(1044);
+					state.TimeEditor.Properties.MaxMinutes = ConstantTable.Get(1048);
+					state.TimeEditor.Properties.MaxSeconds = ConstantTable.Get(1052);
 					// Both unit labels come from a new DevExpress localizer lookup by StringId, so
 					// they follow the current UI culture instead of the string table.
-					firstText = new DevExpress.XtraEditors.Controls.Localizer().GetLocalizedString((DevExpress.XtraEditors.Controls.StringId)ConstantTable.GetInt32(1056));
-					secondText = new DevExpress.XtraEditors.Controls.Localizer().GetLocalizedString((DevExpress.XtraEditors.Controls.StringId)ConstantTable.GetInt32(1060));
-					state.TimeEditor.Properties.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)ConstantTable.GetInt32(1064);
+					firstText = new DevExpress.XtraEditors.Controls.Localizer().GetLocalizedString((DevExpress.XtraEditors.Controls.StringId)ConstantTable.Get(1056));
+					secondText = new DevExpress.XtraEditors.Controls.Localizer().GetLocalizedString((DevExpress.XtraEditors.Controls.StringId)ConstantTable.Get(1060));
+					state.TimeEditor.Properties.DisplayFormat.FormatType = (DevExpress.Utils.FormatType)ConstantTable.Get(1064);
 					// This line must run before the escaping blocks below, because those overwrite
 					// firstText and secondText. The display format gets the raw localized labels,
 					// while the edit format further down gets the escaped ones.
-					state.TimeEditor.Properties.DisplayFormat.FormatString = string.Concat(StringTable.GetString(3092), firstText, StringTable.GetString(3105), secondText);
+					state.TimeEditor.Properties.DisplayFormat.FormatString = string.Concat(StringTable.Get(3092), firstText, StringTable.Get(3105), secondText);
 					firstWriter = new System.IO.StringWriter();
 					// The nested try/finally disposes the provider before the writer. Both are
 					// disposed even if code generation fails.
@@ -83,7 +83,7 @@ namespace App.Holders
 						// The provider is chosen by a language name from the string table. Its
 						// expression generator writes the label as a string literal of that
 						// language into firstWriter, with quote marks and escape sequences.
-						firstProvider = System.CodeDom.Compiler.CodeDomProvider.CreateProvider(StringTable.GetString(3122));
+						firstProvider = System.CodeDom.Compiler.CodeDomProvider.CreateProvider(StringTable.Get(3122));
 						try {
 							firstProvider.GenerateCodeFromExpression(new System.CodeDom.CodePrimitiveExpression(firstText), firstWriter, GeneratorOptionsHolder.Options);
 							firstText = firstWriter.ToString();
@@ -105,7 +105,7 @@ namespace App.Holders
 					// This repeats the escaping for the second label. It uses a fresh writer and
 					// provider, so nothing from the first literal leaks into the second.
 					try {
-						secondProvider = System.CodeDom.Compiler.CodeDomProvider.CreateProvider(StringTable.GetString(3122));
+						secondProvider = System.CodeDom.Compiler.CodeDomProvider.CreateProvider(StringTable.Get(3122));
 						try {
 							secondProvider.GenerateCodeFromExpression(new System.CodeDom.CodePrimitiveExpression(secondText), secondWriter, GeneratorOptionsHolder.Options);
 							secondText = secondWriter.ToString();
@@ -123,8 +123,8 @@ namespace App.Holders
 					// This is the escaped counterpart of the display format above. It joins the
 					// same two labels, but each is now a literal with quotes and escapes from the
 					// provider, so the edit mask reads them as plain text.
-					state.TimeEditor.Properties.EditFormat.FormatString = string.Concat(StringTable.GetString(3135), firstText, StringTable.GetString(3140), secondText);
-					state.TimeEditor.Font = new System.Drawing.Font(StringTable.GetString(3149), ConstantTable.GetSingle(1068), (System.Drawing.FontStyle)ConstantTable.GetInt32(1072), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1076), (byte)ConstantTable.GetInt32(1080));
+					state.TimeEditor.Properties.EditFormat.FormatString = string.Concat(StringTable.Get(3135), firstText, StringTable.Get(3140), secondText);
+					state.TimeEditor.Font = new System.Drawing.Font(StringTable.Get(3149), ConstantTable.GetSingle(1068), (System.Drawing.FontStyle)ConstantTable.Get(1072), (System.Drawing.GraphicsUnit)ConstantTable.Get(1076), (byte)ConstantTable.Get(1080));
 					state.TimeEditor.Size = state.TimeEditor.CalcBestSize();
 					// The time editor's enabled state copies the toggle's value once, at build
 					// time.
@@ -133,93 +133,93 @@ namespace App.Holders
 					// The time item is inserted relative to toggleItem, so the toggle item has to
 					// exist first. Reordering these steps would leave the insert without its
 					// anchor.
-					DevExpress.XtraLayout.LayoutControlItem timeItem = optionsGroup.AddItem(toggleItem, (DevExpress.XtraLayout.Utils.InsertType)ConstantTable.GetInt32(1084));
-					timeItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1088), (System.Drawing.FontStyle)ConstantTable.GetInt32(1092), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1096), (byte)ConstantTable.GetInt32(1100));
-					timeItem.Text = LocalizedResources.GetString(StringTable.GetString(3166));
-					timeItem.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeItem)ConstantTable.GetInt32(1104);
+					DevExpress.XtraLayout.LayoutControlItem timeItem = optionsGroup.AddItem(toggleItem, (DevExpress.XtraLayout.Utils.InsertType)ConstantTable.Get(1084));
+					timeItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.Get(3010), ConstantTable.GetSingle(1088), (System.Drawing.FontStyle)ConstantTable.Get(1092), (System.Drawing.GraphicsUnit)ConstantTable.Get(1096), (byte)ConstantTable.Get(1100));
+					timeItem.Text = LocalizedResources.GetString(StringTable.Get(3166));
+					timeItem.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeItem)ConstantTable.Get(1104);
 					timeItem.Control = state.TimeEditor;
-					timeItem.FillControlToClientArea = 0 != ConstantTable.GetInt32(1108);
-					timeItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1112);
-					timeItem.ControlAlignment = (System.Drawing.ContentAlignment)ConstantTable.GetInt32(1116);
+					timeItem.FillControlToClientArea = 0 != ConstantTable.Get(1108);
+					timeItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.Get(1112);
+					timeItem.ControlAlignment = (System.Drawing.ContentAlignment)ConstantTable.Get(1116);
 				}
 				
 				// The color group is built whether or not the time section exists, so the panel
 				// always has the two pickers.
 				DevExpress.XtraLayout.LayoutControlGroup colorGroup = notice.Root.AddGroup();
-				colorGroup.GroupBordersVisible = 0 != ConstantTable.GetInt32(1120);
-				colorGroup.EnableIndentsWithoutBorders = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1124);
-				colorGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.GetInt32(1128));
-				colorGroup.Spacing = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.GetInt32(1132), ConstantTable.GetInt32(1136), ConstantTable.GetInt32(1140), ConstantTable.GetInt32(1144));
-				colorGroup.OptionsItemText.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeGroup)ConstantTable.GetInt32(1148);
+				colorGroup.GroupBordersVisible = 0 != ConstantTable.Get(1120);
+				colorGroup.EnableIndentsWithoutBorders = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1124);
+				colorGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.Get(1128));
+				colorGroup.Spacing = new DevExpress.XtraLayout.Utils.Padding(ConstantTable.Get(1132), ConstantTable.Get(1136), ConstantTable.Get(1140), ConstantTable.Get(1144));
+				colorGroup.OptionsItemText.TextAlignMode = (DevExpress.XtraLayout.TextAlignModeGroup)ConstantTable.Get(1148);
 				state.FirstColorEditor = new DevExpress.XtraEditors.ColorPickEdit();
-				state.FirstColorEditor.Properties.AllowDropDownWhenReadOnly = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1152);
-				state.FirstColorEditor.Properties.AllowFocused = 0 != ConstantTable.GetInt32(1156);
-				state.FirstColorEditor.Properties.AllowHtmlDraw = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1160);
-				state.FirstColorEditor.Properties.AllowNullInput = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1164);
-				state.FirstColorEditor.Properties.AutoHeight = 0 != ConstantTable.GetInt32(1168);
-				state.FirstColorEditor.Properties.UseAdvancedMode = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1172);
+				state.FirstColorEditor.Properties.AllowDropDownWhenReadOnly = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1152);
+				state.FirstColorEditor.Properties.AllowFocused = 0 != ConstantTable.Get(1156);
+				state.FirstColorEditor.Properties.AllowHtmlDraw = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1160);
+				state.FirstColorEditor.Properties.AllowNullInput = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1164);
+				state.FirstColorEditor.Properties.AutoHeight = 0 != ConstantTable.Get(1168);
+				state.FirstColorEditor.Properties.UseAdvancedMode = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1172);
 				state.FirstColorEditor.Properties.AutomaticColor = new System.Drawing.Color();
-				state.FirstColorEditor.Properties.ColorAlignment = (DevExpress.Utils.HorzAlignment)ConstantTable.GetInt32(1176);
-				state.FirstColorEditor.Properties.ColorText = (DevExpress.XtraEditors.Controls.ColorText)ConstantTable.GetInt32(1180);
-				state.FirstColorEditor.Properties.ShowColorDialog = 0 != ConstantTable.GetInt32(1184);
-				state.FirstColorEditor.Properties.ShowCustomColors = 0 != ConstantTable.GetInt32(1188);
-				state.FirstColorEditor.Properties.ShowDropDown = (DevExpress.XtraEditors.Controls.ShowDropDown)ConstantTable.GetInt32(1192);
-				state.FirstColorEditor.Properties.ShowMoreColorsButton = 0 != ConstantTable.GetInt32(1196);
-				state.FirstColorEditor.Properties.ShowPopupShadow = 0 != ConstantTable.GetInt32(1200);
-				state.FirstColorEditor.Properties.ShowSystemColors = 0 != ConstantTable.GetInt32(1204);
-				state.FirstColorEditor.Properties.ShowWebColors = 0 != ConstantTable.GetInt32(1208);
-				state.FirstColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.GetInt32(1212);
-				state.FirstColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.GetInt32(1216);
-				state.FirstColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.GetInt32(1220);
+				state.FirstColorEditor.Properties.ColorAlignment = (DevExpress.Utils.HorzAlignment)ConstantTable.Get(1176);
+				state.FirstColorEditor.Properties.ColorText = (DevExpress.XtraEditors.Controls.ColorText)ConstantTable.Get(1180);
+				state.FirstColorEditor.Properties.ShowColorDialog = 0 != ConstantTable.Get(1184);
+				state.FirstColorEditor.Properties.ShowCustomColors = 0 != ConstantTable.Get(1188);
+				state.FirstColorEditor.Properties.ShowDropDown = (DevExpress.XtraEditors.Controls.ShowDropDown)ConstantTable.Get(1192);
+				state.FirstColorEditor.Properties.ShowMoreColorsButton = 0 != ConstantTable.Get(1196);
+				state.FirstColorEditor.Properties.ShowPopupShadow = 0 != ConstantTable.Get(1200);
+				state.FirstColorEditor.Properties.ShowSystemColors = 0 != ConstantTable.Get(1204);
+				state.FirstColorEditor.Properties.ShowWebColors = 0 != ConstantTable.Get(1208);
+				state.FirstColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.Get(1212);
+				state.FirstColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.Get(1216);
+				state.FirstColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.Get(1220);
 				// Both pickers get the owner's ColorSettings object rather than a copy made here.
 				// Whatever that object holds is what both pickers offer.
 				state.FirstColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.ColorSettings;
-				state.FirstColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.GetInt32(1224);
-				state.FirstColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.GetInt32(1228);
-				state.FirstColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.GetInt32(1232);
-				state.FirstColorEditor.Properties.ColorDialogOptions.ShowTabs = (DevExpress.XtraEditors.ShowTabs)ConstantTable.GetInt32(1236);
-				state.FirstColorEditor.Properties.AppearanceDropDown.Font = new System.Drawing.Font(StringTable.GetString(3149), ConstantTable.GetSingle(1240), (System.Drawing.FontStyle)ConstantTable.GetInt32(1244), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1248), (byte)ConstantTable.GetInt32(1252));
-				state.FirstColorEditor.Font = new System.Drawing.Font(StringTable.GetString(3149), ConstantTable.GetSingle(1256), (System.Drawing.FontStyle)ConstantTable.GetInt32(1260), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1264), (byte)ConstantTable.GetInt32(1268));
+				state.FirstColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.Get(1224);
+				state.FirstColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.Get(1228);
+				state.FirstColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.Get(1232);
+				state.FirstColorEditor.Properties.ColorDialogOptions.ShowTabs = (DevExpress.XtraEditors.ShowTabs)ConstantTable.Get(1236);
+				state.FirstColorEditor.Properties.AppearanceDropDown.Font = new System.Drawing.Font(StringTable.Get(3149), ConstantTable.GetSingle(1240), (System.Drawing.FontStyle)ConstantTable.Get(1244), (System.Drawing.GraphicsUnit)ConstantTable.Get(1248), (byte)ConstantTable.Get(1252));
+				state.FirstColorEditor.Font = new System.Drawing.Font(StringTable.Get(3149), ConstantTable.GetSingle(1256), (System.Drawing.FontStyle)ConstantTable.Get(1260), (System.Drawing.GraphicsUnit)ConstantTable.Get(1264), (byte)ConstantTable.Get(1268));
 				state.FirstColorEditor.EditValueChanged += new System.EventHandler(state.OnFirstColorChanged);
 				DevExpress.XtraLayout.LayoutControlItem firstColorItem = colorGroup.AddItem();
-				firstColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1272), (System.Drawing.FontStyle)ConstantTable.GetInt32(1276), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1280), (byte)ConstantTable.GetInt32(1284));
-				firstColorItem.Text = LocalizedResources.GetString(StringTable.GetString(3229));
-				firstColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1288);
+				firstColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.Get(3010), ConstantTable.GetSingle(1272), (System.Drawing.FontStyle)ConstantTable.Get(1276), (System.Drawing.GraphicsUnit)ConstantTable.Get(1280), (byte)ConstantTable.Get(1284));
+				firstColorItem.Text = LocalizedResources.GetString(StringTable.Get(3229));
+				firstColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.Get(1288);
 				firstColorItem.Control = state.FirstColorEditor;
 				// The second picker repeats the first picker's setup, each step reading its own
 				// constants. Changing one picker does not change the other.
 				state.SecondColorEditor = new DevExpress.XtraEditors.ColorPickEdit();
-				state.SecondColorEditor.Properties.AllowDropDownWhenReadOnly = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1292);
-				state.SecondColorEditor.Properties.AllowFocused = 0 != ConstantTable.GetInt32(1296);
-				state.SecondColorEditor.Properties.AllowHtmlDraw = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1300);
-				state.SecondColorEditor.Properties.AllowNullInput = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1304);
-				state.SecondColorEditor.Properties.AutoHeight = 0 != ConstantTable.GetInt32(1308);
-				state.SecondColorEditor.Properties.UseAdvancedMode = (DevExpress.Utils.DefaultBoolean)ConstantTable.GetInt32(1312);
+				state.SecondColorEditor.Properties.AllowDropDownWhenReadOnly = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1292);
+				state.SecondColorEditor.Properties.AllowFocused = 0 != ConstantTable.Get(1296);
+				state.SecondColorEditor.Properties.AllowHtmlDraw = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1300);
+				state.SecondColorEditor.Properties.AllowNullInput = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1304);
+				state.SecondColorEditor.Properties.AutoHeight = 0 != ConstantTable.Get(1308);
+				state.SecondColorEditor.Properties.UseAdvancedMode = (DevExpress.Utils.DefaultBoolean)ConstantTable.Get(1312);
 				state.SecondColorEditor.Properties.AutomaticColor = new System.Drawing.Color();
-				state.SecondColorEditor.Properties.ColorAlignment = (DevExpress.Utils.HorzAlignment)ConstantTable.GetInt32(1316);
-				state.SecondColorEditor.Properties.ColorText = (DevExpress.XtraEditors.Controls.ColorText)ConstantTable.GetInt32(1320);
-				state.SecondColorEditor.Properties.ShowColorDialog = 0 != ConstantTable.GetInt32(1324);
-				state.SecondColorEditor.Properties.ShowCustomColors = 0 != ConstantTable.GetInt32(1328);
-				state.SecondColorEditor.Properties.ShowDropDown = (DevExpress.XtraEditors.Controls.ShowDropDown)ConstantTable.GetInt32(1332);
-				state.SecondColorEditor.Properties.ShowMoreColorsButton = 0 != ConstantTable.GetInt32(1336);
-				state.SecondColorEditor.Properties.ShowPopupShadow = 0 != ConstantTable.GetInt32(1340);
-				state.SecondColorEditor.Properties.ShowSystemColors = 0 != ConstantTable.GetInt32(1344);
-				state.SecondColorEditor.Properties.ShowWebColors = 0 != ConstantTable.GetInt32(1348);
-				state.SecondColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.GetInt32(1352);
-				state.SecondColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.GetInt32(1356);
-				state.SecondColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.GetInt32(1360);
+				state.SecondColorEditor.Properties.ColorAlignment = (DevExpress.Utils.HorzAlignment)ConstantTable.Get(1316);
+				state.SecondColorEditor.Properties.ColorText = (DevExpress.XtraEditors.Controls.ColorText)ConstantTable.Get(1320);
+				state.SecondColorEditor.Properties.ShowColorDialog = 0 != ConstantTable.Get(1324);
+				state.SecondColorEditor.Properties.ShowCustomColors = 0 != ConstantTable.Get(1328);
+				state.SecondColorEditor.Properties.ShowDropDown = (DevExpress.XtraEditors.Controls.ShowDropDown)ConstantTable.Get(1332);
+				state.SecondColorEditor.Properties.ShowMoreColorsButton = 0 != ConstantTable.Get(1336);
+				state.SecondColorEditor.Properties.ShowPopupShadow = 0 != ConstantTable.Get(1340);
+				state.SecondColorEditor.Properties.ShowSystemColors = 0 != ConstantTable.Get(1344);
+				state.SecondColorEditor.Properties.ShowWebColors = 0 != ConstantTable.Get(1348);
+				state.SecondColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.Get(1352);
+				state.SecondColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.Get(1356);
+				state.SecondColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.Get(1360);
 				state.SecondColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.ColorSettings;
-				state.SecondColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.GetInt32(1364);
-				state.SecondColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.GetInt32(1368);
-				state.SecondColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.GetInt32(1372);
-				state.SecondColorEditor.Properties.ColorDialogOptions.ShowTabs = (DevExpress.XtraEditors.ShowTabs)ConstantTable.GetInt32(1376);
-				state.SecondColorEditor.Properties.AppearanceDropDown.Font = new System.Drawing.Font(StringTable.GetString(3149), ConstantTable.GetSingle(1380), (System.Drawing.FontStyle)ConstantTable.GetInt32(1384), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1388), (byte)ConstantTable.GetInt32(1392));
-				state.SecondColorEditor.Font = new System.Drawing.Font(StringTable.GetString(3149), ConstantTable.GetSingle(1396), (System.Drawing.FontStyle)ConstantTable.GetInt32(1400), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1404), (byte)ConstantTable.GetInt32(1408));
+				state.SecondColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.Get(1364);
+				state.SecondColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.Get(1368);
+				state.SecondColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.Get(1372);
+				state.SecondColorEditor.Properties.ColorDialogOptions.ShowTabs = (DevExpress.XtraEditors.ShowTabs)ConstantTable.Get(1376);
+				state.SecondColorEditor.Properties.AppearanceDropDown.Font = new System.Drawing.Font(StringTable.Get(3149), ConstantTable.GetSingle(1380), (System.Drawing.FontStyle)ConstantTable.Get(1384), (System.Drawing.GraphicsUnit)ConstantTable.Get(1388), (byte)ConstantTable.Get(1392));
+				state.SecondColorEditor.Font = new System.Drawing.Font(StringTable.Get(3149), ConstantTable.GetSingle(1396), (System.Drawing.FontStyle)ConstantTable.Get(1400), (System.Drawing.GraphicsUnit)ConstantTable.Get(1404), (byte)ConstantTable.Get(1408));
 				state.SecondColorEditor.EditValueChanged += new System.EventHandler(state.OnSecondColorChanged);
 				DevExpress.XtraLayout.LayoutControlItem secondColorItem = colorGroup.AddItem();
-				secondColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.GetString(3010), ConstantTable.GetSingle(1412), (System.Drawing.FontStyle)ConstantTable.GetInt32(1416), (System.Drawing.GraphicsUnit)ConstantTable.GetInt32(1420), (byte)ConstantTable.GetInt32(1424));
-				secondColorItem.Text = LocalizedResources.GetString(StringTable.GetString(3288));
-				secondColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.GetInt32(1428);
+				secondColorItem.AppearanceItemCaption.Font = new System.Drawing.Font(StringTable.Get(3010), ConstantTable.GetSingle(1412), (System.Drawing.FontStyle)ConstantTable.Get(1416), (System.Drawing.GraphicsUnit)ConstantTable.Get(1420), (byte)ConstantTable.Get(1424));
+				secondColorItem.Text = LocalizedResources.GetString(StringTable.Get(3288));
+				secondColorItem.TextLocation = (DevExpress.Utils.Locations)ConstantTable.Get(1428);
 				secondColorItem.Control = state.SecondColorEditor;
 				// The target events are subscribed last. Their handlers can only fire once every
 				// editor in state has been set. If any earlier step throws, the target is never
@@ -230,19 +230,19 @@ namespace App.Holders
 				// Everything the method touched is recorded before rethrowing, so the report shows
 				// how far the build got. Locals not yet reached are still null. The time-section
 				// entries stay null when IsTimeEnabled was false.
-				object[] values = new object[ConstantTable.GetInt32(1432)];
-				values[ConstantTable.GetInt32(1436)] = this;
-				values[ConstantTable.GetInt32(1440)] = sender;
-				values[ConstantTable.GetInt32(1444)] = notice;
-				values[ConstantTable.GetInt32(1448)] = state;
-				values[ConstantTable.GetInt32(1452)] = optionsGroup;
-				values[ConstantTable.GetInt32(1456)] = toggleItem;
-				values[ConstantTable.GetInt32(1460)] = firstText;
-				values[ConstantTable.GetInt32(1464)] = secondText;
-				values[ConstantTable.GetInt32(1468)] = firstWriter;
-				values[ConstantTable.GetInt32(1472)] = firstProvider;
-				values[ConstantTable.GetInt32(1476)] = secondWriter;
-				values[ConstantTable.GetInt32(1480)] = secondProvider;
+				object[] values = new object[ConstantTable.Get(1432)];
+				values[ConstantTable.Get(1436)] = this;
+				values[ConstantTable.Get(1440)] = sender;
+				values[ConstantTable.Get(1444)] = notice;
+				values[ConstantTable.Get(1448)] = state;
+				values[ConstantTable.Get(1452)] = optionsGroup;
+				values[ConstantTable.Get(1456)] = toggleItem;
+				values[ConstantTable.Get(1460)] = firstText;
+				values[ConstantTable.Get(1464)] = secondText;
+				values[ConstantTable.Get(1468)] = firstWriter;
+				values[ConstantTable.Get(1472)] = firstProvider;
+				values[ConstantTable.Get(1476)] = secondWriter;
+				values[ConstantTable.Get(1480)] = secondProvider;
 				ExceptionReporter.Report(ex, values);
 				// A bare throw keeps the original stack trace. The failure is reported but never
 				// swallowed, so the caller still sees it.

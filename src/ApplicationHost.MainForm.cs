@@ -132,15 +132,15 @@ namespace App.Holders
                 DateTime timestamp = new DateTime();
                 version = Assembly.GetExecutingAssembly().GetName().Version;
                 timestamp = DateTime.Now;
-                string format = ResourceStrings.Get(3453);
-                // The array size and each slot index come from MessageIds. They must match the
+                string format = StringTable.Get(3453);
+                // The array size and each slot index come from ConstantTable. They must match the
                 // placeholders in the format string.
-                object[] values = new object[MessageIds.Get(1600)];
-                values[MessageIds.Get(1604)] = version.Major;
-                values[MessageIds.Get(1608)] = version.Minor;
-                values[MessageIds.Get(1612)] = timestamp.ToShortDateString();
-                values[MessageIds.Get(1616)] = timestamp.ToShortTimeString();
-                values[MessageIds.Get(1620)] = timestamp.Year;
+                object[] values = new object[ConstantTable.Get(1600)];
+                values[ConstantTable.Get(1604)] = version.Major;
+                values[ConstantTable.Get(1608)] = version.Minor;
+                values[ConstantTable.Get(1612)] = timestamp.ToShortDateString();
+                values[ConstantTable.Get(1616)] = timestamp.ToShortTimeString();
+                values[ConstantTable.Get(1620)] = timestamp.Year;
                 return string.Format(format, values);
             }
         }
@@ -149,7 +149,7 @@ namespace App.Holders
         {
             get
             {
-                string prefix = ResourceStrings.Get(3510);
+                string prefix = StringTable.Get(3510);
                 string projectName = this.LogFilePath;
                 string suffix;
                 // When the check on DataDirectory passes, the title gets no directory suffix.
@@ -159,7 +159,7 @@ namespace App.Holders
                 }
                 else
                 {
-                    suffix = string.Format(ResourceStrings.Get(3523), this.DataDirectory);
+                    suffix = string.Format(StringTable.Get(3523), this.DataDirectory);
                 }
                 return string.Concat(prefix, projectName, suffix);
             }
@@ -169,7 +169,7 @@ namespace App.Holders
         {
             get
             {
-                string prefix = ResourceStrings.Get(3526);
+                string prefix = StringTable.Get(3526);
                 string projectName = this.LogFilePath;
                 string suffix;
                 if (string.IsNullOrEmpty(this.DataDirectory))
@@ -178,7 +178,7 @@ namespace App.Holders
                 }
                 else
                 {
-                    suffix = string.Format(ResourceStrings.Get(3523), this.DataDirectory);
+                    suffix = string.Format(StringTable.Get(3523), this.DataDirectory);
                 }
                 string configSuffix;
                 if (string.IsNullOrEmpty(this.ConfigFileName))
@@ -187,7 +187,7 @@ namespace App.Holders
                 }
                 else
                 {
-                    configSuffix = string.Format(ResourceStrings.Get(3523), this.ConfigFileName);
+                    configSuffix = string.Format(StringTable.Get(3523), this.ConfigFileName);
                 }
                 // Same as WindowTitle, with a config-file part added using the same separator
                 // resource.
@@ -325,7 +325,7 @@ namespace App.Holders
             // not change the sequence being walked.
             foreach (BaseDocument document in documents.Union<BaseDocument>(floatingDocuments).Where<BaseDocument>(new Func<BaseDocument, bool>(DelegateCache.Predicates.CanCloseDocument)).ToList<BaseDocument>())
             {
-                e.Cancel = !document.Properties.CanClose() ? MessageIds.Get(1628) != 0 : (this.Coordinator.View.Controller.Close(document) ? 1 : 0) == MessageIds.Get(1624);
+                e.Cancel = !document.Properties.CanClose() ? ConstantTable.Get(1628) != 0 : (this.Coordinator.View.Controller.Close(document) ? 1 : 0) == ConstantTable.Get(1624);
                 if (e.Cancel)
                 {
                     // Stops at the first document that leaves the close held back, so later
@@ -354,7 +354,7 @@ namespace App.Holders
             {
                 // Only for a WindowsUIView, a member found by reflection is called on the view
                 // before the dialog opens.
-                typeof(WindowsUIView).GetMethod(ResourceStrings.Get(3545), (BindingFlags)MessageIds.Get(1632)).Invoke(this.Coordinator.View, ArgumentCache.Empty);
+                typeof(WindowsUIView).GetMethod(StringTable.Get(3545), (BindingFlags)ConstantTable.Get(1632)).Invoke(this.Coordinator.View, ArgumentCache.Empty);
             }
             dialog = new OpenDocumentForm(this);
             try
@@ -372,7 +372,7 @@ namespace App.Holders
                 }
                 // LastFolder is passed together with a resource string as the fallback for the
                 // dialog.
-                DialogPresenter.Show(this.MainForm, dialog, string.Concat(this.LastFolder, ResourceStrings.Get(3588)), string.Empty);
+                DialogPresenter.Show(this.MainForm, dialog, string.Concat(this.LastFolder, StringTable.Get(3588)), string.Empty);
             }
             finally
             {

@@ -28,9 +28,9 @@ namespace App.Holders
         {
             if (cmdLine != null && cmdLine.Any())
             {
-                if (cmdLine.Count == MessageIds.GetValue(1536)
-                    && cmdLine[MessageIds.GetValue(1540)] != null
-                    && string.Equals(cmdLine[MessageIds.GetValue(1544)].Trim().ToLowerInvariant(), ResourceStrings.GetString(3347)))
+                if (cmdLine.Count == ConstantTable.Get(1536)
+                    && cmdLine[ConstantTable.Get(1540)] != null
+                    && string.Equals(cmdLine[ConstantTable.Get(1544)].Trim().ToLowerInvariant(), StringTable.Get(3347)))
                 {
                     VR1stlaunch();
                     return;
@@ -47,15 +47,15 @@ namespace App.Holders
                 OpenFileDialog FileDialogue = new OpenFileDialog();
                 try
                 {
-                    FileDialogue.Multiselect = MessageIds.GetValue(1548) != 0;
-                    FileDialogue.CheckFileExists = MessageIds.GetValue(1552) != 0;
-                    FileDialogue.CheckPathExists = MessageIds.GetValue(1556) != 0;
-                    FileDialogue.InitialDirectory = string.IsNullOrEmpty(DialogPath) ? ResourceStrings.GetString(3354) : DialogPath;
-                    FileDialogue.FilterIndex = MessageIds.GetValue(1560);
-                    FileDialogue.RestoreDirectory = MessageIds.GetValue(1564) != 0;
-                    FileDialogue.ValidateNames = MessageIds.GetValue(1568) != 0;
-                    FileDialogue.ShowReadOnly = MessageIds.GetValue(1572) != 0;
-                    if ((int)FileDialogue.ShowDialog() != MessageIds.GetValue(1576))
+                    FileDialogue.Multiselect = ConstantTable.Get(1548) != 0;
+                    FileDialogue.CheckFileExists = ConstantTable.Get(1552) != 0;
+                    FileDialogue.CheckPathExists = ConstantTable.Get(1556) != 0;
+                    FileDialogue.InitialDirectory = string.IsNullOrEmpty(DialogPath) ? StringTable.Get(3354) : DialogPath;
+                    FileDialogue.FilterIndex = ConstantTable.Get(1560);
+                    FileDialogue.RestoreDirectory = ConstantTable.Get(1564) != 0;
+                    FileDialogue.ValidateNames = ConstantTable.Get(1568) != 0;
+                    FileDialogue.ShowReadOnly = ConstantTable.Get(1572) != 0;
+                    if ((int)FileDialogue.ShowDialog() != ConstantTable.Get(1576))
                         return;
 
                     args = FileDialogue.FileNames;
@@ -72,7 +72,7 @@ namespace App.Holders
             {
                 return;
             }
-            for (int index = MessageIds.GetValue(1580); index < args.Length; index += MessageIds.GetValue(1584))
+            for (int index = ConstantTable.Get(1580); index < args.Length; index += ConstantTable.Get(1584))
             {
                 string PDFFile = args[index];
                 Coordinator.LoadDocument(PDFFile);

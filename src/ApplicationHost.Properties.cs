@@ -20,7 +20,7 @@ namespace App.Holders
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath((Environment.SpecialFolder)MessageIds.GetValue(1588)), Application.ProductVersion);
+                return Path.Combine(Environment.GetFolderPath((Environment.SpecialFolder)ConstantTable.Get(1588)), Application.ProductVersion);
             }
         }
 
@@ -121,7 +121,7 @@ namespace App.Holders
                     // NullImages.Default instead of null, so readers of IconImage get an image
                     // after any AppIcon assignment. A later direct IconImage assignment overrides
                     // this until AppIcon is set again.
-                    smallImage = new Icon(appIcon, MessageIds.GetValue(1592), MessageIds.GetValue(1596)).ToBitmap();
+                    smallImage = new Icon(appIcon, ConstantTable.Get(1592), ConstantTable.Get(1596)).ToBitmap();
                 }
 
                 iconImage = smallImage;

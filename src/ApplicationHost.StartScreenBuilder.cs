@@ -65,40 +65,40 @@ namespace App.Holders
                 // host directly.
                 firstAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
                 firstAction.Caption = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2765));
-                firstAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(744)));
-                firstAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(748)));
+                firstAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(744)));
+                firstAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(748)));
                 firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as System.Drawing.Image;
-                firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(752)));
+                firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
                 // they are appended to the container's Actions collection.
                 dockingHost.Actions.Add(firstAction);
                 secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
                 secondAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2456));
-                secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(756)));
-                secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(760)));
+                secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(756)));
+                secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(760)));
                 secondAction.Image = this.IconResources.GetObject(global::App.Holders.StringTable.Get(2499)) as System.Drawing.Image;
-                secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(764)));
+                secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(764)));
                 dockingHost.Actions.Add(secondAction);
                 thirdAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
                 thirdAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2516));
-                thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.IntTable.Get(768)));
-                thirdAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.IntTable.Get(772)));
+                thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(768)));
+                thirdAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(772)));
                 // Unlike the other two actions, the third action's image is not read from a
                 // resource set; it is built from two string table entries and the WindowsUIView
                 // type handle.
                 thirdAction.Image = DevExpress.Utils.ResourceImageHelper.CreateImageFromResources(string.Concat(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), typeof(DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Assembly);
-                thirdAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.IntTable.Get(776)));
+                thirdAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(776)));
                 dockingHost.Actions.Add(thirdAction);
                 // The first tile is held only in a local, while the second is held in tileState
                 // because the StateChanged handler needs to reach it after this method returns.
                 firstTile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 firstTile.Group = "";
                 firstTile.Tag = global::App.Holders.FirstLaunchDocumentHolder.FilePath;
-                firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(780));
-                firstTile.Visible = (global::App.Holders.IntTable.Get(784) != 0);
-                firstTile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(788)));
-                firstTile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(792)));
-                firstTile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(796)));
+                firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.ConstantTable.Get(780));
+                firstTile.Visible = (global::App.Holders.ConstantTable.Get(784) != 0);
+                firstTile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.ConstantTable.Get(788)));
+                firstTile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.ConstantTable.Get(792)));
+                firstTile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.ConstantTable.Get(796)));
                 // Colour choice, repeated for back and fore colour on both tiles: the theme colour
                 // is applied when its ARGB value is not zero; otherwise the fallback colour is tried
                 // under the same check. When neither passes, the tile appearance keeps its
@@ -132,19 +132,19 @@ namespace App.Holders
                 }
                 firstImageElement = new DevExpress.XtraEditors.TileItemElement();
                 firstImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2447)) as System.Drawing.Image;
-                firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(800)));
-                firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(804)));
-                firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(808), global::App.Holders.IntTable.Get(812));
+                firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(800)));
+                firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.ConstantTable.Get(804)));
+                firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.ConstantTable.Get(808), global::App.Holders.ConstantTable.Get(812));
                 // Elements are added image first, then text.
                 firstTile.Elements.Add(firstImageElement);
                 firstTextElement = new DevExpress.XtraEditors.TileItemElement();
                 firstTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2394));
-                firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(816)));
+                firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(816)));
                 firstTile.Elements.Add(firstTextElement);
                 firstTile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnFirstTileClick);
                 // Tiles are inserted into the container's Items collection at a position taken from
                 // the int table; the first tile is added before the second tile is created.
-                dockingHost.Items.Insert(global::App.Holders.IntTable.Get(820), firstTile);
+                dockingHost.Items.Insert(global::App.Holders.ConstantTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();
                 tileState.Presenter = startState;
                 tileState.Tile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
@@ -152,11 +152,11 @@ namespace App.Holders
                 // tile got the first-launch document's path for its second value.
                 tileState.Tile.Group = "";
                 tileState.Tile.Tag = "";
-                tileState.Tile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.IntTable.Get(824));
-                tileState.Tile.Visible = (global::App.Holders.IntTable.Get(828) != 0);
-                tileState.Tile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.IntTable.Get(832)));
-                tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(836)));
-                tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.IntTable.Get(840)));
+                tileState.Tile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.ConstantTable.Get(824));
+                tileState.Tile.Visible = (global::App.Holders.ConstantTable.Get(828) != 0);
+                tileState.Tile.Properties.ItemSize = ((global::DevExpress.XtraEditors.TileItemSize)(global::App.Holders.ConstantTable.Get(832)));
+                tileState.Tile.Properties.AllowCheck = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.ConstantTable.Get(836)));
+                tileState.Tile.Properties.AllowGlyphSkinning = ((global::DevExpress.Utils.DefaultBoolean)(global::App.Holders.ConstantTable.Get(840)));
                 color = this.Settings.Theme.SecondaryColor;
                 if ((color.ToArgb() != 0))
                 {
@@ -185,20 +185,20 @@ namespace App.Holders
                 }
                 secondImageElement = new DevExpress.XtraEditors.TileItemElement();
                 secondImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2381)) as System.Drawing.Image;
-                secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(844)));
-                secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.IntTable.Get(848)));
-                secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.IntTable.Get(852), global::App.Holders.IntTable.Get(856));
+                secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(844)));
+                secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.ConstantTable.Get(848)));
+                secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.ConstantTable.Get(852), global::App.Holders.ConstantTable.Get(856));
                 tileState.Tile.Elements.Add(secondImageElement);
                 secondTextElement = new DevExpress.XtraEditors.TileItemElement();
                 secondTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2326));
-                secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.IntTable.Get(860)));
+                secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(860)));
                 tileState.Tile.Elements.Add(secondTextElement);
                 // Subscribing to the host's StateChanged keeps tileState, and through it
                 // startState, alive for as long as this host lives. Each call of this method adds
                 // another subscription.
                 this.StateChanged += new global::System.EventHandler(tileState.SyncTileChecked);
                 tileState.Tile.Click += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.TileClickEventHandler(this.OnSecondTileClick);
-                dockingHost.Items.Insert(global::App.Holders.IntTable.Get(864), tileState.Tile);
+                dockingHost.Items.Insert(global::App.Holders.ConstantTable.Get(864), tileState.Tile);
                 // The page group read at the start is replaced here; only this new group is given
                 // a caption and handed to args.
                 pageGroup = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
@@ -224,8 +224,8 @@ namespace App.Holders
                 global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[] containers = default(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[]);
                 // A one-slot style array is built with sizes and index from the int table, and
                 // only the start container is placed in it before the range is handed to args.
-                containers = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.IntTable.Get(868)];
-                containers[global::App.Holders.IntTable.Get(872)] = containerState.Presenter.Document;
+                containers = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.ConstantTable.Get(868)];
+                containers[global::App.Holders.ConstantTable.Get(872)] = containerState.Presenter.Document;
                 args.Containers = containers;
             }
             catch (global::System.Exception ex)
@@ -233,24 +233,24 @@ namespace App.Holders
                 // The locals are gathered into an object array for ExceptionReporter.Report; color is
                 // boxed, so its current value at the failure point is captured. The bare throw
                 // keeps the original stack trace.
-                object[] locals = new object[global::App.Holders.IntTable.Get(876)];
-                locals[global::App.Holders.IntTable.Get(880)] = this;
-                locals[global::App.Holders.IntTable.Get(884)] = sender;
-                locals[global::App.Holders.IntTable.Get(888)] = args;
-                locals[global::App.Holders.IntTable.Get(892)] = startState;
-                locals[global::App.Holders.IntTable.Get(896)] = dockingHost;
-                locals[global::App.Holders.IntTable.Get(900)] = pageGroup;
-                locals[global::App.Holders.IntTable.Get(904)] = firstAction;
-                locals[global::App.Holders.IntTable.Get(908)] = secondAction;
-                locals[global::App.Holders.IntTable.Get(912)] = thirdAction;
-                locals[global::App.Holders.IntTable.Get(916)] = firstTile;
-                locals[global::App.Holders.IntTable.Get(920)] = color;
-                locals[global::App.Holders.IntTable.Get(924)] = firstImageElement;
-                locals[global::App.Holders.IntTable.Get(928)] = firstTextElement;
-                locals[global::App.Holders.IntTable.Get(932)] = tileState;
-                locals[global::App.Holders.IntTable.Get(936)] = secondImageElement;
-                locals[global::App.Holders.IntTable.Get(940)] = secondTextElement;
-                locals[global::App.Holders.IntTable.Get(944)] = containerState;
+                object[] locals = new object[global::App.Holders.ConstantTable.Get(876)];
+                locals[global::App.Holders.ConstantTable.Get(880)] = this;
+                locals[global::App.Holders.ConstantTable.Get(884)] = sender;
+                locals[global::App.Holders.ConstantTable.Get(888)] = args;
+                locals[global::App.Holders.ConstantTable.Get(892)] = startState;
+                locals[global::App.Holders.ConstantTable.Get(896)] = dockingHost;
+                locals[global::App.Holders.ConstantTable.Get(900)] = pageGroup;
+                locals[global::App.Holders.ConstantTable.Get(904)] = firstAction;
+                locals[global::App.Holders.ConstantTable.Get(908)] = secondAction;
+                locals[global::App.Holders.ConstantTable.Get(912)] = thirdAction;
+                locals[global::App.Holders.ConstantTable.Get(916)] = firstTile;
+                locals[global::App.Holders.ConstantTable.Get(920)] = color;
+                locals[global::App.Holders.ConstantTable.Get(924)] = firstImageElement;
+                locals[global::App.Holders.ConstantTable.Get(928)] = firstTextElement;
+                locals[global::App.Holders.ConstantTable.Get(932)] = tileState;
+                locals[global::App.Holders.ConstantTable.Get(936)] = secondImageElement;
+                locals[global::App.Holders.ConstantTable.Get(940)] = secondTextElement;
+                locals[global::App.Holders.ConstantTable.Get(944)] = containerState;
                 global::App.Holders.ExceptionReporter.Report(ex, locals);
                 throw;
             }

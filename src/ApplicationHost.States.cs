@@ -13,21 +13,21 @@ namespace App.Holders {
                     if (Context.Control.SelectedTab == Tab) {
                         if (Document.IsModified) {
                             System.Windows.Forms.Form owner = Context.Owner.MainForm;
-                            string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = string.Concat(Context.Owner.ApplicationTitle, StringTable.Get(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7384)];
-                            commands[MessageIds.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
-                            commands[MessageIds.Get(7392)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
-                            commands[MessageIds.Get(7396)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[ConstantTable.Get(7384)];
+                            commands[ConstantTable.Get(7388)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[ConstantTable.Get(7392)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[ConstantTable.Get(7396)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
                             result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
-                            if ((int)result != MessageIds.Get(7400)) {
-                                if ((int)result == MessageIds.Get(7404)) {
+                            if ((int)result != ConstantTable.Get(7400)) {
+                                if ((int)result == ConstantTable.Get(7404)) {
                                     Document.Save();
                                     return;
                                 }
                             }
                             else {
-                                e.Cancel = MessageIds.Get(7408) != 0;
+                                e.Cancel = ConstantTable.Get(7408) != 0;
                             }
                         }
                     }
@@ -39,8 +39,8 @@ throw;}
                 try {
                     Context.Control.BeginUpdate();
                     try {
-                        Context.FirstButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == MessageIds.Get(7412);
-                        Context.SecondButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == MessageIds.Get(7416);
+                        Context.FirstButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == ConstantTable.Get(7412);
+                        Context.SecondButton.Visible = (Context.Control.SelectedTab == Tab ? 1 : 0) == ConstantTable.Get(7416);
                     }
                     finally {
                         Context.Control.EndUpdate();
@@ -67,21 +67,21 @@ throw;}
                             if (itemInfo.Item != Context.Control.SelectedTab) {
                                 if (Document.IsModified) {
                                     System.Windows.Forms.Form owner = Context.Owner.MainForm;
-                                    string caption = string.Concat(Context.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                                    string caption = string.Concat(Context.Owner.ApplicationTitle, StringTable.Get(5464));
                                     string text = string.Empty;
-                                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7420)];
-                                    commands[MessageIds.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
-                                    commands[MessageIds.Get(7428)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
-                                    commands[MessageIds.Get(7432)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                                    DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[ConstantTable.Get(7420)];
+                                    commands[ConstantTable.Get(7424)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                                    commands[ConstantTable.Get(7428)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                                    commands[ConstantTable.Get(7432)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
                                     result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
-                                    if ((int)result != MessageIds.Get(7436)) {
-                                        if ((int)result == MessageIds.Get(7440)) {
+                                    if ((int)result != ConstantTable.Get(7436)) {
+                                        if ((int)result == ConstantTable.Get(7440)) {
                                             Document.Save();
                                             return;
                                         }
                                     }
                                     else {
-                                        DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = MessageIds.Get(7444) != 0;
+                                        DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = ConstantTable.Get(7444) != 0;
                                     }
                                 }
                             }
@@ -121,10 +121,10 @@ throw;}
                     DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile tile = Tile;
                     bool isChecked;
                     if (!Presenter.Owner.IsAlwaysChecked) {
-                        isChecked = (int)Presenter.Owner.CurrentMode == MessageIds.Get(7448);
+                        isChecked = (int)Presenter.Owner.CurrentMode == ConstantTable.Get(7448);
                     }
                     else {
-                        isChecked = MessageIds.Get(7452) != 0;
+                        isChecked = ConstantTable.Get(7452) != 0;
                     }
                     tile.Checked = isChecked;
                 }
@@ -141,21 +141,21 @@ throw;}
                     if (!e.Cancel) {
                         if (View.ActiveContentContainer == Presenter.Document && Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
-                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, StringTable.Get(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7456)];
-                            commands[MessageIds.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
-                            commands[MessageIds.Get(7464)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
-                            commands[MessageIds.Get(7468)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[ConstantTable.Get(7456)];
+                            commands[ConstantTable.Get(7460)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[ConstantTable.Get(7464)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[ConstantTable.Get(7468)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
                             result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
-                            if ((int)result != MessageIds.Get(7472)) {
-                                if ((int)result == MessageIds.Get(7476)) {
+                            if ((int)result != ConstantTable.Get(7472)) {
+                                if ((int)result == ConstantTable.Get(7476)) {
                                     Presenter.Document.Save();
                                     return;
                                 }
                             }
                             else {
-                                e.Cancel = MessageIds.Get(7480) != 0;
+                                e.Cancel = ConstantTable.Get(7480) != 0;
                             }
                         }
                     }
@@ -170,21 +170,21 @@ throw;}
                     if (View.ActiveContentContainer == Presenter.Document) {
                         if (Presenter.Document.IsModified) {
                             System.Windows.Forms.Form owner = Presenter.Owner.MainForm;
-                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, ResourceStrings.GetString(5464));
+                            string caption = string.Concat(Presenter.Owner.ApplicationTitle, StringTable.Get(5464));
                             string text = string.Empty;
-                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[MessageIds.Get(7484)];
-                            commands[MessageIds.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
-                            commands[MessageIds.Get(7492)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
-                            commands[MessageIds.Get(7496)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
+                            DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[] commands = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand[ConstantTable.Get(7484)];
+                            commands[ConstantTable.Get(7488)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Yes;
+                            commands[ConstantTable.Get(7492)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.No;
+                            commands[ConstantTable.Get(7496)] = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutCommand.Cancel;
                             result = DevExpress.XtraBars.Docking2010.Views.WindowsUI.FlyoutDialog.Show(owner, caption, text, commands);
-                            if ((int)result != MessageIds.Get(7500)) {
-                                if ((int)result == MessageIds.Get(7504)) {
+                            if ((int)result != ConstantTable.Get(7500)) {
+                                if ((int)result == ConstantTable.Get(7504)) {
                                     Presenter.Document.Save();
                                     return;
                                 }
                             }
                             else {
-                                e.Cancel = MessageIds.Get(7508) != 0;
+                                e.Cancel = ConstantTable.Get(7508) != 0;
                             }
                         }
                     }
@@ -202,21 +202,21 @@ throw;}
             public static readonly ApplicationHost.DelegateCache Predicates = new DelegateCache();
             internal bool IsFirstActionEnabled() {
                 try {
-                    return MessageIds.Get(7512) != 0;
+                    return ConstantTable.Get(7512) != 0;
                 }
                 catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal bool IsSecondActionEnabled() {
                 try {
-                    return MessageIds.Get(7516) != 0;
+                    return ConstantTable.Get(7516) != 0;
                 }
                 catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}
             }
             internal bool IsThirdActionEnabled() {
                 try {
-                    return MessageIds.Get(7520) != 0;
+                    return ConstantTable.Get(7520) != 0;
                 }
                 catch (System.Exception ex) {ExceptionReporter.Report(ex, this);
 throw;}

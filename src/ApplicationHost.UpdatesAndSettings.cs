@@ -57,16 +57,16 @@ namespace App.Holders
                     }
 
                     // A missing or unparsable version attribute ends the check without any notice.
-                    if (!root.HasAttribute(ResourceStrings.GetString(3715)) || !Version.TryParse(root.GetAttribute(ResourceStrings.GetString(3715)), out latestVersion))
+                    if (!root.HasAttribute(StringTable.Get(3715)) || !Version.TryParse(root.GetAttribute(StringTable.Get(3715)), out latestVersion))
                     {
                         return;
                     }
 
                     // The link is optional. Without it Url stays empty and no click handler is
                     // attached to either the toast or the alert.
-                    if (root.HasAttribute(ResourceStrings.GetString(3730)))
+                    if (root.HasAttribute(StringTable.Get(3730)))
                     {
-                        link.Url = root.GetAttribute(ResourceStrings.GetString(3730));
+                        link.Url = root.GetAttribute(StringTable.Get(3730));
                     }
 
                     // When several child nodes match a culture, the last one wins. Fallback text
@@ -101,7 +101,7 @@ namespace App.Holders
                     return;
                 }
 
-                var title = string.Format(ResourceStrings.GetString(3737), Strings.GetString(ResourceStrings.GetString(3756)), latestVersion);
+                var title = string.Format(StringTable.Get(3737), Strings.GetString(StringTable.Get(3756)), latestVersion);
                 Version currentVersion;
                 // If the running version cannot be parsed, nothing is announced.
                 if (!Version.TryParse(CurrentVersionText, out currentVersion))

@@ -319,21 +319,7 @@ namespace App.Holders
 
         internal static int Get(int offset) => (int)Values[offset];
 
-        internal static int GetInt32(int offset) => Get(offset);
-
         internal static float GetSingle(int offset) => (float)Values[offset];
-    }
-
-    internal static class IntTable
-    {
-        internal static int Get(int offset) => ConstantTable.Get(offset);
-    }
-
-    internal static class MessageIds
-    {
-        internal static int Get(int offset) => ConstantTable.Get(offset);
-
-        internal static int GetValue(int offset) => ConstantTable.Get(offset);
     }
 
     /// <summary>
@@ -342,15 +328,6 @@ namespace App.Holders
     internal static class StringTable
     {
         internal static string Get(int offset) => "#" + offset;
-
-        internal static string GetString(int offset) => Get(offset);
-    }
-
-    internal static class ResourceStrings
-    {
-        internal static string Get(int offset) => StringTable.Get(offset);
-
-        internal static string GetString(int offset) => StringTable.Get(offset);
     }
 
     internal static class Strings
