@@ -60,7 +60,7 @@ namespace App.Holders
             /// </summary>
             internal void OnControlEvent(object sender, EventArgs e)
             {
-                FirstButton.Description = Owner.DialogPath ?? string.Empty;
+                FirstButton.Description = Owner.LastFolder ?? string.Empty;
             }
 
             /// <summary>
@@ -68,7 +68,7 @@ namespace App.Holders
             /// </summary>
             internal void OnHostEvent(object sender, EventArgs e)
             {
-                FirstButton.Description = Owner.DialogPath ?? string.Empty;
+                FirstButton.Description = Owner.LastFolder ?? string.Empty;
             }
         }
     }

@@ -42,9 +42,9 @@ namespace App.Holders
 				backstage.FirstButton.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(500);
 				backstage.FirstButton.Enabled = ConstantTable.Get(504) != 0;
 				backstage.FirstButton.ShowCaption = ConstantTable.Get(508) != 0;
-				backstage.FirstButton.Caption = PrimaryStrings.GetString(StringTable.Get(2326));
+				backstage.FirstButton.Caption = CaptionResources.GetString(StringTable.Get(2326));
 				backstage.FirstButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(512);
-				backstage.FirstButton.Glyph = PrimaryImages.GetObject(StringTable.Get(2381)) as Image;
+				backstage.FirstButton.Glyph = ImageResources.GetObject(StringTable.Get(2381)) as Image;
 				backstage.FirstButton.GlyphLocation = (ItemLocation)ConstantTable.Get(516);
 				backstage.FirstButton.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(520);
 				backstage.FirstButton.ItemClick += new BackstageViewItemEventHandler(OnFirstButtonClick);
@@ -55,9 +55,9 @@ namespace App.Holders
 				backstage.SecondButton.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(524);
 				backstage.SecondButton.Enabled = ConstantTable.Get(528) != 0;
 				backstage.SecondButton.ShowCaption = ConstantTable.Get(532) != 0;
-				backstage.SecondButton.Caption = PrimaryStrings.GetString(StringTable.Get(2394));
+				backstage.SecondButton.Caption = CaptionResources.GetString(StringTable.Get(2394));
 				backstage.SecondButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(536);
-				backstage.SecondButton.Glyph = PrimaryImages.GetObject(StringTable.Get(2447)) as Image;
+				backstage.SecondButton.Glyph = ImageResources.GetObject(StringTable.Get(2447)) as Image;
 				backstage.SecondButton.GlyphLocation = (ItemLocation)ConstantTable.Get(540);
 				backstage.SecondButton.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(544);
 				backstage.SecondButton.ItemClick += new BackstageViewItemEventHandler(OnSecondButtonClick);
@@ -70,9 +70,9 @@ namespace App.Holders
 				thirdButton.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(548);
 				thirdButton.Enabled = ConstantTable.Get(552) != 0;
 				thirdButton.ShowCaption = ConstantTable.Get(556) != 0;
-				thirdButton.Caption = SecondaryStrings.GetString(StringTable.Get(2456));
+				thirdButton.Caption = TextResources.GetString(StringTable.Get(2456));
 				thirdButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(560);
-				thirdButton.Glyph = SecondaryImages.GetObject(StringTable.Get(2499)) as Image;
+				thirdButton.Glyph = IconResources.GetObject(StringTable.Get(2499)) as Image;
 				thirdButton.GlyphLocation = (ItemLocation)ConstantTable.Get(564);
 				thirdButton.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(568);
 				thirdButton.ItemClick += new BackstageViewItemEventHandler(OnThirdButtonClick);
@@ -85,7 +85,7 @@ namespace App.Holders
 				fourthButton.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(572);
 				fourthButton.Enabled = ConstantTable.Get(576) != 0;
 				fourthButton.ShowCaption = ConstantTable.Get(580) != 0;
-				fourthButton.Caption = SecondaryStrings.GetString(StringTable.Get(2516));
+				fourthButton.Caption = TextResources.GetString(StringTable.Get(2516));
 				fourthButton.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(584);
 				fourthButton.Glyph = ResourceImageHelper.CreateImageFromResources(string.Concat(StringTable.Get(2553), StringTable.Get(2672)), typeof(WindowsUIView).Assembly);
 				fourthButton.GlyphLocation = (ItemLocation)ConstantTable.Get(588);
@@ -99,9 +99,9 @@ namespace App.Holders
 				homeTab = new BackstageViewTabItem();
 				homeTab.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(596);
 				homeTab.Enabled = ConstantTable.Get(600) != 0;
-				homeTab.Caption = PrimaryStrings.GetString(StringTable.Get(2681));
+				homeTab.Caption = CaptionResources.GetString(StringTable.Get(2681));
 				homeTab.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(604);
-				homeTab.Glyph = SecondaryImages.GetObject(StringTable.Get(2736)) as Image;
+				homeTab.Glyph = IconResources.GetObject(StringTable.Get(2736)) as Image;
 				homeTab.GlyphLocation = (ItemLocation)ConstantTable.Get(608);
 				homeTab.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(612);
 				homeClient = new BackstageViewClientControl();
@@ -117,9 +117,9 @@ namespace App.Holders
 				tabState.Tab = new BackstageViewTabItem();
 				tabState.Tab.AllowGlyphSkinning = (DefaultBoolean)ConstantTable.Get(620);
 				tabState.Tab.Enabled = ConstantTable.Get(624) != 0;
-				tabState.Tab.Caption = PrimaryStrings.GetString(StringTable.Get(2765));
+				tabState.Tab.Caption = CaptionResources.GetString(StringTable.Get(2765));
 				tabState.Tab.CaptionHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(628);
-				tabState.Tab.Glyph = PrimaryImages.GetObject(StringTable.Get(2824)) as Image;
+				tabState.Tab.Glyph = ImageResources.GetObject(StringTable.Get(2824)) as Image;
 				tabState.Tab.GlyphLocation = (ItemLocation)ConstantTable.Get(632);
 				tabState.Tab.GlyphHorizontalAlignment = (ItemHorizontalAlignment)ConstantTable.Get(636);
 				tabClient = new BackstageViewClientControl();

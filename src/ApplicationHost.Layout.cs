@@ -1,5 +1,3 @@
-using System.Drawing;
-
 namespace App.Holders
 {
     public sealed partial class ApplicationHost
@@ -10,10 +8,5 @@ namespace App.Holders
         /// is a hidden placeholder, so building that section would throw.
         /// </summary>
         internal bool IsTimeEnabled => false;
-
-        /// <summary>
-        /// The icon of the colour pickers' "Select Color" dialog: the application's icon.
-        /// </summary>
-        internal Icon ColorSettings => AppIcon;
     }
 }

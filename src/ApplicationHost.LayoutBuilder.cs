@@ -171,9 +171,8 @@ namespace App.Holders
 				state.FirstColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.Get(1212);
 				state.FirstColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.Get(1216);
 				state.FirstColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.Get(1220);
-				// Both pickers get the owner's ColorSettings object rather than a copy made here.
-				// Whatever that object holds is what both pickers offer.
-				state.FirstColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.ColorSettings;
+				// Both pickers' colour dialogs show the owner's application icon.
+				state.FirstColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.AppIcon;
 				state.FirstColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.Get(1224);
 				state.FirstColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.Get(1228);
 				state.FirstColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.Get(1232);
@@ -208,7 +207,7 @@ namespace App.Holders
 				state.SecondColorEditor.Properties.ShowWebSafeColors = 0 != ConstantTable.Get(1352);
 				state.SecondColorEditor.Properties.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)ConstantTable.Get(1356);
 				state.SecondColorEditor.Properties.ColorDialogOptions.AllowTransparency = 0 != ConstantTable.Get(1360);
-				state.SecondColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.ColorSettings;
+				state.SecondColorEditor.Properties.ColorDialogOptions.FormIcon = state.Owner.AppIcon;
 				state.SecondColorEditor.Properties.ColorDialogOptions.ShowArrows = (DevExpress.XtraEditors.ShowArrows)ConstantTable.Get(1364);
 				state.SecondColorEditor.Properties.ColorDialogOptions.ShowMakeWebSafeButton = 0 != ConstantTable.Get(1368);
 				state.SecondColorEditor.Properties.ColorDialogOptions.ShowPreview = 0 != ConstantTable.Get(1372);

@@ -19,10 +19,6 @@ namespace App.Holders
         private ResourceManager ImageResources => TertiaryResources;
         private ResourceManager IconResources => QuaternaryResources;
         private ResourceManager LocalizedResources => QuinaryResources;
-        private ResourceManager PrimaryStrings => CaptionResources;
-        private ResourceManager SecondaryStrings => TextResources;
-        private ResourceManager PrimaryImages => ImageResources;
-        private ResourceManager SecondaryImages => IconResources;
 
         public static string CompanyShortName => Application.CompanyName;
 
@@ -37,11 +33,7 @@ namespace App.Holders
 
         public string LastFolder { get; set; }
 
-        public string DialogPath => LastFolder;
-
         public string UpdateCheckUrl => Settings.UpdateCheckUrl;
-
-        public string SettingsFilePath => DataFile;
 
         public string ApplicationRegistrySubKeyName => @"Software\" + Application.ProductName;
 

@@ -50,7 +50,7 @@ namespace App.Holders
                     FileDialogue.Multiselect = ConstantTable.Get(1548) != 0;
                     FileDialogue.CheckFileExists = ConstantTable.Get(1552) != 0;
                     FileDialogue.CheckPathExists = ConstantTable.Get(1556) != 0;
-                    FileDialogue.InitialDirectory = string.IsNullOrEmpty(DialogPath) ? StringTable.Get(3354) : DialogPath;
+                    FileDialogue.InitialDirectory = string.IsNullOrEmpty(LastFolder) ? StringTable.Get(3354) : LastFolder;
                     FileDialogue.FilterIndex = ConstantTable.Get(1560);
                     FileDialogue.RestoreDirectory = ConstantTable.Get(1564) != 0;
                     FileDialogue.ValidateNames = ConstantTable.Get(1568) != 0;

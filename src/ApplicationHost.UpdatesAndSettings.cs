@@ -202,7 +202,7 @@ namespace App.Holders
                 if (location == LoadState.File)
                 {
                     // read from the settings file
-                    var stream = new FileStream(SettingsFilePath, FileMode.Open);
+                    var stream = new FileStream(DataFile, FileMode.Open);
                     try
                     {
                         Settings = serializer.Deserialize(stream) as ApplicationSettings;
@@ -273,8 +273,8 @@ namespace App.Holders
                 if (location == LoadState.File)
                 {
                     // save to the settings file
-                    Directory.CreateDirectory(Path.GetDirectoryName(SettingsFilePath));
-                    var stream = new FileStream(SettingsFilePath, FileMode.Create);
+                    Directory.CreateDirectory(Path.GetDirectoryName(DataFile));
+                    var stream = new FileStream(DataFile, FileMode.Create);
                     try
                     {
                         var fileNamespaces = new XmlSerializerNamespaces();

@@ -11,15 +11,15 @@ namespace App.Holders
 
         private System.EventHandler<DevExpress.XtraBars.Docking2010.Views.QueryControlEventArgs> queryControlHandler;
 
-        private System.EventHandler firstEventHandler;
+        private System.EventHandler documentOpenedHandler;
 
-        private System.EventHandler secondEventHandler;
+        private System.EventHandler documentClosedHandler;
 
-        private System.EventHandler thirdEventHandler;
+        private System.EventHandler documentSavedHandler;
 
-        private System.EventHandler fourthEventHandler;
+        private System.EventHandler documentPrintedHandler;
 
-        private System.EventHandler fifthEventHandler;
+        private System.EventHandler settingsRequestedHandler;
 
         /// <summary>
         /// Readonly, so it can be assigned only in a constructor of this class.
@@ -71,15 +71,15 @@ namespace App.Holders
             }
         }
 
-        public event System.EventHandler DocumentOpened { add { this.firstEventHandler += value; } remove { this.firstEventHandler -= value; } }
+        public event System.EventHandler DocumentOpened { add { this.documentOpenedHandler += value; } remove { this.documentOpenedHandler -= value; } }
 
-        public event System.EventHandler DocumentClosed { add { this.secondEventHandler += value; } remove { this.secondEventHandler -= value; } }
+        public event System.EventHandler DocumentClosed { add { this.documentClosedHandler += value; } remove { this.documentClosedHandler -= value; } }
 
-        public event System.EventHandler DocumentSaved { add { this.thirdEventHandler += value; } remove { this.thirdEventHandler -= value; } }
+        public event System.EventHandler DocumentSaved { add { this.documentSavedHandler += value; } remove { this.documentSavedHandler -= value; } }
 
-        public event System.EventHandler DocumentPrinted { add { this.fourthEventHandler += value; } remove { this.fourthEventHandler -= value; } }
+        public event System.EventHandler DocumentPrinted { add { this.documentPrintedHandler += value; } remove { this.documentPrintedHandler -= value; } }
 
-        public event System.EventHandler SettingsRequested { add { this.fifthEventHandler += value; } remove { this.fifthEventHandler -= value; } }
+        public event System.EventHandler SettingsRequested { add { this.settingsRequestedHandler += value; } remove { this.settingsRequestedHandler -= value; } }
 
         public event System.EventHandler<DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventArgs> ContainerActivated { add { this.contentContainerHandler += value; } remove { this.contentContainerHandler -= value; } }
 
@@ -106,7 +106,7 @@ namespace App.Holders
                 this.documentGroup.Items.Add(document);
             }
             this.View.Controller.Activate(document);
-            System.EventHandler handler = this.firstEventHandler;
+            System.EventHandler handler = this.documentOpenedHandler;
             if (handler != null)
             {
                 handler(this, System.EventArgs.Empty);
@@ -133,7 +133,7 @@ namespace App.Holders
             {
                 this.currentDocument = null;
             }
-            System.EventHandler handler = this.secondEventHandler;
+            System.EventHandler handler = this.documentClosedHandler;
             if (handler != null)
             {
                 handler(this, System.EventArgs.Empty);
