@@ -63,35 +63,35 @@ namespace App.Holders
                 // The first action runs through startState, so its handler sees the Owner, Session
                 // and Document captured for this build. The other two actions call methods on the
                 // host directly.
-                firstAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
+                firstAction = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(firstPredicate, new global::System.Action(startState.ApplyDocumentState));
                 firstAction.Caption = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2765));
                 firstAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(744)));
                 firstAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(748)));
-                firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as System.Drawing.Image;
+                firstAction.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2824)) as global::System.Drawing.Image;
                 firstAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(752)));
                 // Actions are added in the order first, second, third; that order is the order
                 // they are appended to the container's Actions collection.
                 dockingHost.Actions.Add(firstAction);
-                secondAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
+                secondAction = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.SecondActionEnabled ?? (ApplicationHost.DelegateCache.SecondActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsSecondActionEnabled)), new global::System.Action(this.OnSecondAction));
                 secondAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2456));
                 secondAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(756)));
                 secondAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(760)));
-                secondAction.Image = this.IconResources.GetObject(global::App.Holders.StringTable.Get(2499)) as System.Drawing.Image;
+                secondAction.Image = this.IconResources.GetObject(global::App.Holders.StringTable.Get(2499)) as global::System.Drawing.Image;
                 secondAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(764)));
                 dockingHost.Actions.Add(secondAction);
-                thirdAction = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
+                thirdAction = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.DelegateAction(ApplicationHost.DelegateCache.ThirdActionEnabled ?? (ApplicationHost.DelegateCache.ThirdActionEnabled = new global::System.Func<bool>(ApplicationHost.DelegateCache.Predicates.IsThirdActionEnabled)), new global::System.Action(this.OnThirdAction));
                 thirdAction.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2516));
                 thirdAction.Type = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionType)(global::App.Holders.ConstantTable.Get(768)));
                 thirdAction.Edge = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionEdge)(global::App.Holders.ConstantTable.Get(772)));
                 // Unlike the other two actions, the third action's image is not read from a
                 // resource set; it is built from two string table entries and the WindowsUIView
-                // type handle.
-                thirdAction.Image = DevExpress.Utils.ResourceImageHelper.CreateImageFromResources(string.Concat(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), typeof(DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Assembly);
+                // assembly.
+                thirdAction.Image = global::DevExpress.Utils.ResourceImageHelper.CreateImageFromResources(string.Concat(global::App.Holders.StringTable.Get(2553), global::App.Holders.StringTable.Get(2672)), typeof(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView).Assembly);
                 thirdAction.Behavior = ((global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ActionBehavior)(global::App.Holders.ConstantTable.Get(776)));
                 dockingHost.Actions.Add(thirdAction);
                 // The first tile is held only in a local, while the second is held in tileState
                 // because the StateChanged handler needs to reach it after this method returns.
-                firstTile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
+                firstTile = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 firstTile.Group = "";
                 firstTile.Tag = global::App.Holders.FirstLaunchDocumentHolder.FilePath;
                 firstTile.Padding = new global::System.Windows.Forms.Padding(global::App.Holders.ConstantTable.Get(780));
@@ -130,14 +130,14 @@ namespace App.Holders
                         firstTile.Appearances.Normal.ForeColor = this.FallbackForeColor;
                     }
                 }
-                firstImageElement = new DevExpress.XtraEditors.TileItemElement();
-                firstImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2447)) as System.Drawing.Image;
+                firstImageElement = new global::DevExpress.XtraEditors.TileItemElement();
+                firstImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2447)) as global::System.Drawing.Image;
                 firstImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(800)));
                 firstImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.ConstantTable.Get(804)));
                 firstImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.ConstantTable.Get(808), global::App.Holders.ConstantTable.Get(812));
                 // Elements are added image first, then text.
                 firstTile.Elements.Add(firstImageElement);
-                firstTextElement = new DevExpress.XtraEditors.TileItemElement();
+                firstTextElement = new global::DevExpress.XtraEditors.TileItemElement();
                 firstTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2394));
                 firstTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(816)));
                 firstTile.Elements.Add(firstTextElement);
@@ -147,7 +147,7 @@ namespace App.Holders
                 dockingHost.Items.Insert(global::App.Holders.ConstantTable.Get(820), firstTile);
                 tileState = new global::App.Holders.ApplicationHost.TileState();
                 tileState.Presenter = startState;
-                tileState.Tile = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
+                tileState.Tile = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.Tile();
                 // The second tile gets empty strings for both values set here, where the first
                 // tile got the first-launch document's path for its second value.
                 tileState.Tile.Group = "";
@@ -183,13 +183,13 @@ namespace App.Holders
                         tileState.Tile.Appearances.Normal.ForeColor = this.FallbackForeColor;
                     }
                 }
-                secondImageElement = new DevExpress.XtraEditors.TileItemElement();
-                secondImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2381)) as System.Drawing.Image;
+                secondImageElement = new global::DevExpress.XtraEditors.TileItemElement();
+                secondImageElement.Image = this.ImageResources.GetObject(global::App.Holders.StringTable.Get(2381)) as global::System.Drawing.Image;
                 secondImageElement.ImageAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(844)));
                 secondImageElement.ImageScaleMode = ((global::DevExpress.XtraEditors.TileItemImageScaleMode)(global::App.Holders.ConstantTable.Get(848)));
                 secondImageElement.ImageLocation = new global::System.Drawing.Point(global::App.Holders.ConstantTable.Get(852), global::App.Holders.ConstantTable.Get(856));
                 tileState.Tile.Elements.Add(secondImageElement);
-                secondTextElement = new DevExpress.XtraEditors.TileItemElement();
+                secondTextElement = new global::DevExpress.XtraEditors.TileItemElement();
                 secondTextElement.Text = this.CaptionResources.GetString(global::App.Holders.StringTable.Get(2326));
                 secondTextElement.TextAlignment = ((global::DevExpress.XtraEditors.TileItemContentAlignment)(global::App.Holders.ConstantTable.Get(860)));
                 tileState.Tile.Elements.Add(secondTextElement);
@@ -201,7 +201,7 @@ namespace App.Holders
                 dockingHost.Items.Insert(global::App.Holders.ConstantTable.Get(864), tileState.Tile);
                 // The page group read at the start is replaced here; only this new group is given
                 // a caption and handed to args.
-                pageGroup = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
+                pageGroup = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.PageGroup();
                 pageGroup.Caption = this.TextResources.GetString(global::App.Holders.StringTable.Get(2866));
                 args.PageGroup = pageGroup;
                 containerState = new global::App.Holders.ApplicationHost.ContainerState();
@@ -215,7 +215,7 @@ namespace App.Holders
                 // The view is obtained from the context captured from sender; if the cast fails
                 // the handlers below are attached to a null view, and the outcome depends on the
                 // holder's null handling.
-                containerState.View = containerState.Presenter.Session.View as DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView;
+                containerState.View = containerState.Presenter.Session.View as global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.WindowsUIView;
                 containerState.View.ContentContainerActivated += new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.ContentContainerEventHandler(containerState.Presenter.OnContentActivated);
                 // formClosingHandler and the back button are routed through containerState, which
                 // reaches the same startState as the tiles and actions.
@@ -224,7 +224,7 @@ namespace App.Holders
                 global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[] containers = default(global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[]);
                 // A one-slot style array is built with sizes and index from the int table, and
                 // only the start container is placed in it before the range is handed to args.
-                containers = new DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.ConstantTable.Get(868)];
+                containers = new global::DevExpress.XtraBars.Docking2010.Views.WindowsUI.BaseContentContainer[global::App.Holders.ConstantTable.Get(868)];
                 containers[global::App.Holders.ConstantTable.Get(872)] = containerState.Presenter.Document;
                 args.Containers = containers;
             }
