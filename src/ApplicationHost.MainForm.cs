@@ -250,7 +250,7 @@ namespace App.Holders
                 this.MainForm.ResumeLayout();
                 this.MainForm.Refresh();
             }
-            // The update check runs only when both the UpdateUrl test and the setting pass. It is
+            // The update check runs only when both the UpdateCheckUrl test and the setting pass. It is
             // handed over as a WaitCallback rather than called inline.
             if (!string.IsNullOrEmpty(this.UpdateCheckUrl))
             {
