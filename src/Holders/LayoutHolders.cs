@@ -3,22 +3,22 @@ using DevExpress.XtraEditors;
 
 namespace App.Holders
 {
-    internal static partial class ToggleEditorHolder
+    internal static class ToggleEditorHolder
     {
         internal static ToggleSwitch Editor;
     }
 
-    internal static partial class TimeSpanEditorHolder
+    internal static class TimeSpanEditorHolder
     {
         internal static TimeSpanEdit Editor;
     }
 
-    internal static partial class ColorEditorHolder
+    internal static class ColorEditorHolder
     {
         internal static ColorPickEdit ColorPicker;
     }
 
-    internal static partial class GeneratorOptionsHolder
+    internal static class GeneratorOptionsHolder
     {
         internal static CodeGeneratorOptions Options;
     }

@@ -1,16 +1,16 @@
 namespace App.Holders
 {
-    internal static partial class DockingHostHolder
+    internal static class DockingHostHolder
     {
         internal static global::DockingHost Host;
     }
 
-    internal static partial class ContentDocumentHolder
+    internal static class ContentDocumentHolder
     {
         internal static ContentDocument Document;
     }
 
-    internal static partial class ArgumentCache
+    internal static class ArgumentCache
     {
         internal static object[] Empty = new object[0];
     }

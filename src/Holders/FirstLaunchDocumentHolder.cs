@@ -2,7 +2,7 @@ using System;
 
 namespace App.Holders
 {
-    internal static partial class FirstLaunchDocumentHolder
+    internal static class FirstLaunchDocumentHolder
     {
         /// <summary>
         /// The document the first launch opens: the blank PDF shipped beside App.exe.
